@@ -20,9 +20,7 @@ namespace EasyInvoiceMigrationTool
             string dsnname = ReadDSNName();
             if (dsnname != null && dsnname != "")
             {
-                // The DSN value read from the registry only decides whether to start; the
-                // connection always uses the fixed DSN name.
-                clsMainClass.Gcon = new OdbcConnection(@"DSN=EasyCon");
+                clsMainClass.Gcon = new OdbcConnection(@"DSN=" + dsnname);
                 clsMainClass.Gcon.Open();
                 Application.EnableVisualStyles();
                 Application.SetCompatibleTextRenderingDefault(false);

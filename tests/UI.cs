@@ -1,0 +1,67 @@
+using System;
+using System.Collections.Generic;
+using System.Reflection;
+using System.Windows.Forms;
+
+namespace EasyInvoice.Tests
+{
+    /// <summary>Answers the message boxes and closes the windows that a call opens, and reaches private members.</summary>
+    static class UI
+    {
+        // Runs action; each message box it shows is recorded and answered with answer,
+        // and each open form whose type is in close is closed.
+        public static List<string> Run(Action action, DialogResult answer = DialogResult.Yes, params Type[] close)
+        {
+            var messages = new List<string>();
+            var timer = new Timer { Interval = 200 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form f in new List<Form>(Application.OpenForms.Cast()))
+                {
+                    if (f.GetType().Name == "MessageBoxForm")
+                    {
+                        messages.Add((string)Get(f, "msgbox_text"));
+                        f.DialogResult = answer == DialogResult.Yes && !HasButton(f, "Yes") ? DialogResult.OK : answer;
+                        f.Close();
+                    }
+                    else if (Array.IndexOf(close, f.GetType()) >= 0)
+                    {
+                        messages.Add("[" + f.GetType().Name + "] " + f.Text);
+                        f.Close();
+                    }
+                }
+            };
+            timer.Start();
+            try { action(); }
+            finally { timer.Stop(); timer.Dispose(); }
+            return messages;
+        }
+
+        static bool HasButton(Form f, string text)
+        {
+            foreach (Control c in f.Controls) if (c is Button && c.Text.Replace("&", "") == text) return true;
+            return false;
+        }
+
+        static IEnumerable<Form> Cast(this FormCollection forms) { foreach (Form f in forms) yield return f; }
+
+        public static object Get(object o, string name)
+        {
+            for (var t = o as Type ?? o.GetType(); t != null; t = t.BaseType)
+            {
+                var f = t.GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance | BindingFlags.Static);
+                if (f != null) return f.GetValue(o is Type ? null : o);
+            }
+            throw new MissingFieldException(o.ToString(), name);
+        }
+
+        public static object Call(object o, string name, params object[] args)
+        {
+            var t = o as Type ?? o.GetType();
+            return t.GetMethod(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance | BindingFlags.Static)
+                    .Invoke(o is Type ? null : o, args);
+        }
+
+        public static void Click(object form, string handler) { Call(form, handler, form, EventArgs.Empty); }
+    }
+}
