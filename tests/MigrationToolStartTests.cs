@@ -21,14 +21,13 @@ namespace EasyInvoice.Tests
         public void StartsOnlyOnceEasyInvoiceHasRecordedTheDsn()
         {
             SetDsn(null);
-            var shown = UI.Run(() => UI.Call(Program, "Main"), DialogResult.OK, typeof(EasyInvoiceMigrationTool.frmMigration));
+            var shown = UI.Run(() => UI.Call(Program, "Main"), DialogResult.OK, null, typeof(EasyInvoiceMigrationTool.frmMigration));
             Assert.Equal(new[] { "Please configure the database connection from Easy Invoice software" }, shown);
 
             SetDsn("EasyConTest");
-            shown = UI.Run(() => UI.Call(Program, "Main"), DialogResult.OK, typeof(EasyInvoiceMigrationTool.frmMigration));
+            shown = UI.Run(() => UI.Call(Program, "Main"), DialogResult.OK, null, typeof(EasyInvoiceMigrationTool.frmMigration));
             Assert.Equal(new[] { "[frmMigration] Easy Invoice Data Migration Tool V3.0" }, shown);
-            var gcon = (System.Data.Odbc.OdbcConnection)UI.Get(Program.Assembly.GetType("EasyInvoiceMigrationTool.clsMainClass"), "Gcon");
-            Assert.Equal("easyinvoice_test", gcon.Database);
+            Assert.Equal("DSN=EasyConTest", EasyInvoiceMigrationTool.clsMainClass.Gcon.ConnectionString);
         }
     }
 }

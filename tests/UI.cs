@@ -10,7 +10,8 @@ namespace EasyInvoice.Tests
     {
         // Runs action; each message box it shows is recorded and answered with answer,
         // and each open form whose type is in close is closed.
-        public static List<string> Run(Action action, DialogResult answer = DialogResult.Yes, params Type[] close)
+        // A window of a type in close is first handed to onWindow, if given.
+        public static List<string> Run(Action action, DialogResult answer = DialogResult.Yes, Action<Form> onWindow = null, params Type[] close)
         {
             var messages = new List<string>();
             var timer = new Timer { Interval = 200 };
@@ -24,8 +25,9 @@ namespace EasyInvoice.Tests
                         f.DialogResult = answer == DialogResult.Yes && !HasButton(f, "Yes") ? DialogResult.OK : answer;
                         f.Close();
                     }
-                    else if (Array.IndexOf(close, f.GetType()) >= 0)
+                    else if (Array.IndexOf(close, f.GetType()) >= 0 && f.Visible)
                     {
+                        if (onWindow != null) onWindow(f);
                         messages.Add("[" + f.GetType().Name + "] " + f.Text);
                         f.Close();
                     }

@@ -27,10 +27,10 @@ namespace EasyInvoice
         /// </summary>
         private void frmReportPurchase_Load(object sender, EventArgs e)
         {
-            // The string is day first, to match the pickers' dd/MM/yyyy format. On 15 March it
-            // becomes "1/3/<year>", the first of the current month.
-            this.dtpFromDate.Text = "1/" + DateTime.Today.Month.ToString() + "/" + DateTime.Today.Year.ToString();
-            this.dtpToDate.Text = DateTime.Today.ToString();
+            // From the first of the current month to today. Set as values: the pickers' Text must
+            // match their dd/MM/yyyy format exactly under Mono.
+            this.dtpFromDate.Value = new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1);
+            this.dtpToDate.Value = DateTime.Today;
 
             if(this.iReportType == 4)
                 clsDataAccess.FillComboText(this.cboPartyName, "LedgerMaster", "LedgerName", false, " ledgermode = false and " + clsFieldValidation.GSqlCompanyAndYear + " order by LedgerName");
