@@ -35,7 +35,7 @@ namespace EasyInvoice
             this.MainMenuStrip = this.menuStrip1;
             this.Controls.Add(this.menuStrip1);
             this.Text = clsMainClass.GstrAppName + " - " + clsMainClass.GstrMailingName;
-            this.Size = new System.Drawing.Size(1024, 720);
+            this.Size = new System.Drawing.Size(1280, 800);
             this.WindowState = FormWindowState.Maximized;
         }
 
