@@ -112,3 +112,63 @@ END //
 CREATE FUNCTION IIf(c BOOLEAN, a DOUBLE, b DOUBLE) RETURNS DOUBLE DETERMINISTIC
 RETURN IF(c, a, b) //
 DELIMITER ;
+
+-- Q_LedgerDayBook: one row per ledger line of every voucher. Each ledger opens on its year's start
+-- date (TransType Open, SLNO 1, a positive OpeningBalance on the debit side); each sales invoice
+-- debits its party and credits its sales, tax, charge and round-off lines; each receipt debits
+-- DrLedger and credits CrLedger.
+CREATE VIEW Q_LedgerDayBook AS
+SELECT l.CompanyCode, l.FinancialYear, y.StartDate AS TransDate, 'Open' AS TransType, 0 AS EntryNo, 1 AS SLNO,
+  l.LedgerName, l.AccountType, IF(l.OpeningBalance > 0, l.OpeningBalance, 0) AS Debit,
+  IF(l.OpeningBalance < 0, -l.OpeningBalance, 0) AS Credit
+FROM LedgerMaster l JOIN YearClosing y ON y.CompanyCode = l.CompanyCode AND y.EntryNo = l.FinancialYear
+UNION ALL
+SELECT s.CompanyCode, s.FinancialYear, s.EntryDate, 'Sales', s.EntryNo, 2, s.PartyName,
+  COALESCE((SELECT l.AccountType FROM LedgerMaster l WHERE l.CompanyCode = s.CompanyCode
+    AND l.FinancialYear = s.FinancialYear AND l.LedgerName = s.PartyName LIMIT 1), 'Sundry Debtors'), s.NetAmount, 0
+FROM SalesMaster s
+UNION ALL
+SELECT s.CompanyCode, s.FinancialYear, s.EntryDate, 'Sales', s.EntryNo, 3,
+  CASE WHEN d.IGSTPresent > 0 THEN CONCAT('Sales IGST@', d.IGSTPresent, '%')
+       WHEN d.CGSTPresent > 0 THEN CONCAT('Sales GST@', d.CGSTPresent * 2, '%') ELSE 'Sales Exempt' END,
+  'Sales Accounts', 0, ROUND(SUM(d.TotalAmount - d.CGSTAmount - d.SGSTAmount - d.IGSTAmount), 2)
+FROM SalesMaster s JOIN SalesDetails d ON d.CompanyCode = s.CompanyCode AND d.FinancialYear = s.FinancialYear AND d.EntryNo = s.EntryNo
+GROUP BY s.CompanyCode, s.FinancialYear, s.EntryDate, s.EntryNo, 7
+UNION ALL
+SELECT s.CompanyCode, s.FinancialYear, s.EntryDate, 'Sales', s.EntryNo, 4, CONCAT(t.TaxType, ' Output@', t.TaxPresent, '%'),
+  'Duties & Taxes', 0, t.TaxAmount
+FROM SalesMaster s JOIN SalesTaxDetails t ON t.CompanyCode = s.CompanyCode AND t.FinancialYear = s.FinancialYear AND t.EntryNo = s.EntryNo
+WHERE t.TaxAmount <> 0
+UNION ALL
+SELECT s.CompanyCode, s.FinancialYear, s.EntryDate, 'Sales', s.EntryNo, 5, c.ChargesName, 'Indirect Incomes',
+  IF(c.Amount < 0, -c.Amount, 0), IF(c.Amount > 0, c.Amount, 0)
+FROM SalesMaster s JOIN SalesChargesDetails c ON c.CompanyCode = s.CompanyCode AND c.FinancialYear = s.FinancialYear AND c.EntryNo = s.EntryNo
+WHERE c.Amount <> 0
+UNION ALL
+SELECT CompanyCode, FinancialYear, EntryDate, 'Sales', EntryNo, 6, 'Roundoff', 'Indirect Incomes',
+  IF(RoundOff < 0, -RoundOff, 0), IF(RoundOff > 0, RoundOff, 0)
+FROM SalesMaster WHERE RoundOff <> 0
+UNION ALL
+SELECT r.CompanyCode, r.FinancialYear, r.ReceiptDate, 'Receipt', r.ReceiptNo, 2, r.DrLedger, l.AccountType, r.DrAmount, 0
+FROM ReceiptNote r LEFT JOIN LedgerMaster l ON l.CompanyCode = r.CompanyCode AND l.FinancialYear = r.FinancialYear AND l.LedgerName = r.DrLedger
+UNION ALL
+SELECT r.CompanyCode, r.FinancialYear, r.ReceiptDate, 'Receipt', r.ReceiptNo, 3, r.CrLedger, l.AccountType, 0, r.CrAmount
+FROM ReceiptNote r LEFT JOIN LedgerMaster l ON l.CompanyCode = r.CompanyCode AND l.FinancialYear = r.FinancialYear AND l.LedgerName = r.CrLedger;
+
+-- Q_ItemStockDetails: each item's stock movements (ClosingQty signed): its opening quantity on the
+-- year's start date, inward in, sales out, stock adjustments as entered.
+CREATE VIEW Q_ItemStockDetails AS
+SELECT i.CompanyCode, i.FinancialYear, y.StartDate AS EntryDate, i.ItemCode, i.OpeningQty AS ClosingQty, i.PurchaseRate
+FROM ItemMaster i JOIN YearClosing y ON y.CompanyCode = i.CompanyCode AND y.EntryNo = i.FinancialYear
+UNION ALL
+SELECT m.CompanyCode, m.FinancialYear, m.EntryDate, d.ItemCode, d.Qty, i.PurchaseRate
+FROM InwardMaster m JOIN InwardDetails d ON d.CompanyCode = m.CompanyCode AND d.FinancialYear = m.FinancialYear AND d.EntryNo = m.EntryNo
+JOIN ItemMaster i ON i.CompanyCode = d.CompanyCode AND i.FinancialYear = d.FinancialYear AND i.ItemCode = d.ItemCode
+UNION ALL
+SELECT m.CompanyCode, m.FinancialYear, m.EntryDate, d.ItemCode, -d.Qty, i.PurchaseRate
+FROM SalesMaster m JOIN SalesDetails d ON d.CompanyCode = m.CompanyCode AND d.FinancialYear = m.FinancialYear AND d.EntryNo = m.EntryNo
+JOIN ItemMaster i ON i.CompanyCode = d.CompanyCode AND i.FinancialYear = d.FinancialYear AND i.ItemCode = d.ItemCode
+UNION ALL
+SELECT m.CompanyCode, m.FinancialYear, m.EntryDate, d.ItemCode, d.Qty, i.PurchaseRate
+FROM StockAdjMaster m JOIN StockAdjDetails d ON d.CompanyCode = m.CompanyCode AND d.FinancialYear = m.FinancialYear AND d.EntryNo = m.EntryNo
+JOIN ItemMaster i ON i.CompanyCode = d.CompanyCode AND i.FinancialYear = d.FinancialYear AND i.ItemCode = d.ItemCode;

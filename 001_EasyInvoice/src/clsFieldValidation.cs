@@ -18,7 +18,7 @@ namespace EasyInvoice
         /// </summary>
         public static string ReportPath
         {
-            get { return Application.StartupPath; }
+            get { return AppDomain.CurrentDomain.BaseDirectory.TrimEnd(System.IO.Path.DirectorySeparatorChar); }
         }
 
         /// <summary>

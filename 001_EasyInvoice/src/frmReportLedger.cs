@@ -347,8 +347,9 @@ namespace EasyInvoice
 
                 double dValue = 0;
                 // The opening value for the ledger is its master opening balance at the exact year
-                // start. Otherwise it is credit minus debit from year start to the day before From
-                // Date. Debits 700 and credits 200 give -500. The loop keeps the last row read.
+                // start. Otherwise it is debit minus credit from year start to the day before From
+                // Date, the same sign as OpeningBalance. Debits 700 and credits 200 give 500. The
+                // loop keeps the last row read.
                 if (dtpFromDate.Value == clsMainClass.GdtStartDate)
                 {
                     string strSqlCmd = "Select OpeningBalance from LedgerMaster where CompanyCode=" + clsMainClass.GlCompanyCode + " and FinancialYear=" + clsMainClass.GlFinancialNo
@@ -373,7 +374,7 @@ namespace EasyInvoice
                     OdbcDataReader GReader = Gcmd1.ExecuteReader();
                     while (GReader.Read())
                     {
-                        dValue = GReader.GetDouble(1) - GReader.GetDouble(0);
+                        dValue = GReader.GetDouble(0) - GReader.GetDouble(1);
                     }
                 }
 
@@ -433,8 +434,7 @@ namespace EasyInvoice
                     OdbcDataReader GReader = Gcmd1.ExecuteReader();
                     while (GReader.Read())
                     {
-                        // The sign here is the reverse of type 4: debit minus credit. Debits 700
-                        // and credits 200 give 500.
+                        // Debit minus credit, as in type 4. Debits 700 and credits 200 give 500.
                         dValue = GReader.GetDouble(0) - GReader.GetDouble(1);
                     }
                 }
