@@ -172,3 +172,9 @@ UNION ALL
 SELECT m.CompanyCode, m.FinancialYear, m.EntryDate, d.ItemCode, d.Qty, i.PurchaseRate
 FROM StockAdjMaster m JOIN StockAdjDetails d ON d.CompanyCode = m.CompanyCode AND d.FinancialYear = m.FinancialYear AND d.EntryNo = m.EntryNo
 JOIN ItemMaster i ON i.CompanyCode = d.CompanyCode AND i.FinancialYear = d.FinancialYear AND i.ItemCode = d.ItemCode;
+
+-- Q_SalesDetails: the sales detail rows that the export to Tally reads.
+CREATE VIEW Q_SalesDetails AS
+SELECT CompanyCode, FinancialYear, EntryNo, SlNo, ItemCode, ItemName, UnitName, Qty, Rate, Amount, DiscPresent, ItemAmount,
+  CGSTPresent, CGSTAmount, SGSTPresent, SGSTAmount, IGSTPresent, IGSTAmount
+FROM SalesDetails;

@@ -14,11 +14,13 @@ namespace EasyInvoice
         }
 
         /// <summary>
-        /// The program's folder, which holds Reports and LedgersAndItems.txt.
+        /// The program's folder, which holds Reports and LedgersAndItems.txt. It ends with the
+        /// folder separator, so the "\name" that callers append still names a file in it where a
+        /// backslash is no separator.
         /// </summary>
         public static string ReportPath
         {
-            get { return AppDomain.CurrentDomain.BaseDirectory.TrimEnd(System.IO.Path.DirectorySeparatorChar); }
+            get { return AppDomain.CurrentDomain.BaseDirectory.TrimEnd(System.IO.Path.DirectorySeparatorChar) + System.IO.Path.DirectorySeparatorChar; }
         }
 
         /// <summary>

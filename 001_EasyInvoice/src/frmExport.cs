@@ -54,12 +54,10 @@ namespace EasyInvoice
             folderBrowserDialog1.Description = "Easy Invoice-Select the back file location from the below box.";
             if (folderBrowserDialog1.ShowDialog() == DialogResult.OK)
             {
-                // The file name is "Invoice" followed by today's year, month and day with no
-                // zero-padding. Single-digit months or days give shorter names, and two different
-                // days can give the same name: month 1 day 11 and month 11 day 1 both end in
-                // "111".
+                // The file name is "Invoice" followed by today's year, month and day, month and
+                // day padded to two digits, so each day gets its own name: Invoice20260111.xml.
                 txtLocation.Text = folderBrowserDialog1.SelectedPath + "\\Invoice" + DateTime.Today.Year.ToString() + 
-                    DateTime.Today.Month.ToString() + DateTime.Today.Day.ToString() + ".xml";
+                    DateTime.Today.Month.ToString("00") + DateTime.Today.Day.ToString("00") + ".xml";
             }
         }
 
@@ -864,10 +862,13 @@ namespace EasyInvoice
                                     }
 
                                     response = (HttpWebResponse)request.GetResponse();
+                                    // The reply to the ledger creation is not read, but it is
+                                    // closed: an unclosed reply holds its connection, and after two
+                                    // such the next request waits for ever.
+                                    response.Close();
                                     // Inside a do-while, continue jumps straight to the while
                                     // (retry) test. The whole voucher is rebuilt from the same dr
-                                    // row and posted again. The reply to the ledger creation is
-                                    // not read here, so the next voucher reply decides what
+                                    // row and posted again, so the next voucher reply decides what
                                     // happens.
                                     retry = true;
                                     continue;
