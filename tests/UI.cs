@@ -9,11 +9,12 @@ namespace EasyInvoice.Tests
     static class UI
     {
         // Runs action; each message box it shows is recorded and answered with answer,
-        // and each open form whose type is in close is closed.
+        // and each form it opens whose type is in close is closed.
         // A window of a type in close is first handed to onWindow, if given.
         public static List<string> Run(Action action, DialogResult answer = DialogResult.Yes, Action<Form> onWindow = null, params Type[] close)
         {
             var messages = new List<string>();
+            var before = new List<Form>(Application.OpenForms.Cast());
             var timer = new Timer { Interval = 200 };
             timer.Tick += (s, e) =>
             {
@@ -25,7 +26,7 @@ namespace EasyInvoice.Tests
                         f.DialogResult = answer == DialogResult.Yes && !HasButton(f, "Yes") ? DialogResult.OK : answer;
                         f.Close();
                     }
-                    else if (Array.IndexOf(close, f.GetType()) >= 0 && f.Visible)
+                    else if (Array.IndexOf(close, f.GetType()) >= 0 && f.Visible && !before.Contains(f))
                     {
                         if (onWindow != null) onWindow(f);
                         messages.Add("[" + f.GetType().Name + "] " + f.Text);
