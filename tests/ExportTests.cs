@@ -47,7 +47,7 @@ namespace EasyInvoice.Tests
             standIn = Process.Start(new ProcessStartInfo("mono", "\"" + exe + "\" " + port + " \"" + file + "\"") { UseShellExecute = false, RedirectStandardOutput = true });
             standIn.OutputDataReceived += (s, e) => { if (e.Data != null) lock (tally) tally.Add(e.Data); };
             standIn.BeginOutputReadLine();
-            while (!Tally().Any(l => l.Contains("listening"))) Thread.Sleep(50);
+            while (!Tally().Any(l => l.Contains("listening")) && !standIn.HasExited) Thread.Sleep(50);
         }
 
         List<string> Tally() { lock (tally) return tally.ToList(); }
