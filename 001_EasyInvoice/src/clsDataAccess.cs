@@ -1,4 +1,5 @@
 using System;
+using System.Collections;
 using System.Data.Odbc;
 using System.Windows.Forms;
 
@@ -9,29 +10,29 @@ namespace EasyInvoice
     /// </summary>
     class clsDataAccess
     {
-        private static OdbcDataReader ReadColumn(string strTable, string strColumn, string strCondition)
+        private static void FillItems(IList lstItems, string strTable, string strColumn, bool bAddAll, string strCondition)
         {
+            lstItems.Clear();
+            if (bAddAll)
+            {
+                lstItems.Add("All");
+            }
             OdbcCommand cmd = clsMainClass.Gcon.CreateCommand();
             cmd.CommandText = "Select " + strColumn + " from " + strTable + " where " + strCondition;
-            return cmd.ExecuteReader();
+            using (OdbcDataReader dr = cmd.ExecuteReader())
+            {
+                while (dr.Read())
+                {
+                    lstItems.Add(dr[0].ToString());
+                }
+            }
         }
 
         public static void FillComboText(ComboBox cboBox, string strTable, string strColumn, bool bAddAll, string strCondition)
         {
             try
             {
-                cboBox.Items.Clear();
-                if (bAddAll)
-                {
-                    cboBox.Items.Add("All");
-                }
-                using (OdbcDataReader dr = ReadColumn(strTable, strColumn, strCondition))
-                {
-                    while (dr.Read())
-                    {
-                        cboBox.Items.Add(dr[0].ToString());
-                    }
-                }
+                FillItems(cboBox.Items, strTable, strColumn, bAddAll, strCondition);
             }
             catch (Exception excep)
             {
@@ -43,18 +44,7 @@ namespace EasyInvoice
         {
             try
             {
-                cboCell.Items.Clear();
-                if (bAddAll)
-                {
-                    cboCell.Items.Add("All");
-                }
-                using (OdbcDataReader dr = ReadColumn(strTable, strColumn, strCondition))
-                {
-                    while (dr.Read())
-                    {
-                        cboCell.Items.Add(dr[0].ToString());
-                    }
-                }
+                FillItems(cboCell.Items, strTable, strColumn, bAddAll, strCondition);
             }
             catch (Exception excep)
             {
