@@ -66,10 +66,7 @@ namespace EasyInvoice.Tests
             {
                 return UI.Run(() =>
                 {
-                    main.Show();
-                    main.MainMenuStrip.Items.OfType<ToolStripMenuItem>().First(i => i.Text == "Export to Tally").PerformClick();
-                    Application.DoEvents();
-                    var f = main.MdiChildren.OfType<frmExport>().Single();
+                    var f = UI.Open(main, "Export to Tally");
                     ((ComboBox)UI.Get(f, "cboEntryType")).SelectedItem = entryType;
                     ((DateTimePicker)UI.Get(f, "dtpFromDate")).Value = Day;
                     ((DateTimePicker)UI.Get(f, "dtpToDate")).Value = Day;

@@ -8,16 +8,6 @@ namespace EasyInvoice.Tests
 {
     public class MasterUpdateTests
     {
-        // Opens the screen from the main window's Masters menu, as a person would.
-        static frmMasterUpdate Open(frmMain main, string item)
-        {
-            main.Show();
-            var masters = main.MainMenuStrip.Items.OfType<ToolStripMenuItem>().First(i => i.Text == "Masters");
-            masters.DropDownItems.OfType<ToolStripItem>().First(i => i.Text == item).PerformClick();
-            Application.DoEvents();
-            return main.MdiChildren.OfType<frmMasterUpdate>().Single();
-        }
-
         static DataGridView Grid(frmMasterUpdate f) { return (DataGridView)UI.Get(f, "dataGridView1"); }
 
         static DataTable Rows(frmMasterUpdate f) { return (DataTable)Grid(f).DataSource; }
@@ -58,7 +48,7 @@ namespace EasyInvoice.Tests
             {
                 var shown = UI.Run(() =>
                 {
-                    var f = Open(main, "Ledger Master Update");
+                    var f = (frmMasterUpdate)UI.Open(main, "Masters", "Ledger Master Update");
                     Assert.Equal("Ledger Master Update", f.Text);
                     Assert.Equal(new[] { "Anbu Agencies", "Murugan's Stores", "Steel Suppliers" }, Rows(f).Rows.Cast<DataRow>().Select(r => (string)r[0]));
                     Assert.Equal(new object[] { "A", "B", "C" }, ((DataGridViewComboBoxCell)Edit(f, 0, 2)).Items.Cast<object>());
@@ -97,7 +87,7 @@ namespace EasyInvoice.Tests
             {
                 var shown = UI.Run(() =>
                 {
-                    var f = Open(main, "Item Master Update");
+                    var f = (frmMasterUpdate)UI.Open(main, "Masters", "Item Master Update");
                     Assert.Equal(3, Rows(f).Rows.Count);
                     Assert.False(Grid(f).Columns[16].Visible);
                     Assert.Equal(new object[] { "Hardware", "Services" }, ((DataGridViewComboBoxCell)Edit(f, 0, 4)).Items.Cast<object>());
@@ -130,7 +120,7 @@ namespace EasyInvoice.Tests
             Db.Exec("UPDATE Profile SET EnableTamil = 1");
             clsMainClass.GbEnableTamil = true;
             using (var main = new frmMain())
-                UI.Run(() => Assert.True(Grid(Open(main, "Item Master Update")).Columns[16].Visible));
+                UI.Run(() => Assert.True(Grid((frmMasterUpdate)UI.Open(main, "Masters", "Item Master Update")).Columns[16].Visible));
         }
     }
 }

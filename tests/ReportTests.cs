@@ -36,16 +36,6 @@ namespace EasyInvoice.Tests
             if (freight != 0) Db.Exec("INSERT INTO SalesChargesDetails VALUES (1, 1, " + no + ", 1, 'Freight', " + freight + ")");
         }
 
-        // Opens a report from the main window's Reports menu, as a person would.
-        static Form Open(frmMain main, string item)
-        {
-            main.Show();
-            var reports = main.MainMenuStrip.Items.OfType<ToolStripMenuItem>().First(i => i.Text == "Reports");
-            reports.DropDownItems.OfType<ToolStripItem>().First(i => i.Text == item).PerformClick();
-            Application.DoEvents();
-            return main.ActiveMdiChild;
-        }
-
         // Sets the range, presses Show and returns what the viewer shows: "name: value" lines and the rows.
         static List<string> Show(Form f, DateTime from, DateTime to, out DataTable rows, string party = null)
         {
@@ -77,7 +67,7 @@ namespace EasyInvoice.Tests
             DataTable rows;
             using (var main = new frmMain())
             {
-                var shown = Show(Open(main, "Tax Register"), June1, June30, out rows);
+                var shown = Show(UI.Open(main, "Reports", "Tax Register"), June1, June30, out rows);
                 Assert.Equal(new[] { "paramCompanyName: Sri Traders", "paramAddress: 12 Main Road Anna Nagar Chennai, 600040",
                     "paramReportName: Tax Register from 01/06/2026 to 30/06/2026" }, shown);
             }
@@ -91,7 +81,7 @@ namespace EasyInvoice.Tests
             DataTable rows;
             using (var main = new frmMain())
             {
-                var shown = Show(Open(main, "Profit & Loss"), June1, June30, out rows);
+                var shown = Show(UI.Open(main, "Reports", "Profit & Loss"), June1, June30, out rows);
                 // By hand: opening stock 9 x 50 = 450 (debit), sales 200 and closing stock 7 x 50 = 350
                 // (credit): gross 550 - 450 = 100; freight 10 is an indirect income: net 110.
                 Assert.Equal(new[] { "paramTotal1: 550", "paramTotal2: 110", "paramGross: 100", "paramNett: 110",
@@ -111,7 +101,7 @@ namespace EasyInvoice.Tests
             DataTable rows;
             using (var main = new frmMain())
             {
-                var f = Open(main, "Ledger Statement");
+                var f = UI.Open(main, "Reports", "Ledger Statement");
                 var shown = Show(f, YearStart, June30, out rows, "Murugan's Stores");
                 Assert.Contains("paramOpeningValue: 500", shown);
                 Assert.Contains("paramIsDayBook: 0", shown);
@@ -133,7 +123,7 @@ namespace EasyInvoice.Tests
             DataTable rows;
             using (var main = new frmMain())
             {
-                var f = Open(main, "Day Book");
+                var f = UI.Open(main, "Reports", "Day Book");
                 var shown = Show(f, June1, June30, out rows);
                 Assert.Contains("paramIsDayBook: 1", shown);
                 Assert.Contains("paramOpeningValue: 1040", shown);
@@ -150,7 +140,7 @@ namespace EasyInvoice.Tests
             DataTable rows;
             using (var main = new frmMain())
             {
-                var f = Open(main, "Tax Register");
+                var f = UI.Open(main, "Reports", "Tax Register");
                 Assert.Equal(new[] { "From Date should be within the financial year 01-04-2026 to 31-03-2027." },
                     Show(f, new DateTime(2026, 3, 31), June30, out rows));
                 Assert.Null(rows);
@@ -166,7 +156,7 @@ namespace EasyInvoice.Tests
             DataTable rows = null;
             using (var main = new frmMain())
             {
-                var f = Open(main, "Customer/Vendor Master");
+                var f = UI.Open(main, "Reports", "Customer/Vendor Master");
                 var show = (ComboBox)UI.Get(f, "cboShowParty");
                 var party = (ComboBox)UI.Get(f, "cboPartyName");
                 Func<IEnumerable<string>> names = () => rows.Rows.Cast<DataRow>().Select(r => (string)r["LedgerName"]).OrderBy(n => n);

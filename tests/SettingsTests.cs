@@ -8,15 +8,6 @@ namespace EasyInvoice.Tests
 {
     public class SettingsTests
     {
-        // Opens Settings from the main window's menu, as a person would.
-        static frmSettings Open(frmMain main)
-        {
-            main.Show();
-            main.MainMenuStrip.Items.OfType<ToolStripMenuItem>().First(i => i.Text == "Settings").PerformClick();
-            Application.DoEvents();
-            return main.MdiChildren.OfType<frmSettings>().Single();
-        }
-
         static void Set(frmSettings f, string control, string text) { ((Control)UI.Get(f, control)).Text = text; }
 
         static string Text(frmSettings f, string control) { return ((Control)UI.Get(f, control)).Text; }
@@ -32,7 +23,7 @@ namespace EasyInvoice.Tests
             {
                 var shown = UI.Run(() =>
                 {
-                    var f = Open(main);
+                    var f = (frmSettings)UI.Open(main, "Settings");
                     Set(f, "txtTallySalesName", "GST Sales");
                     Set(f, "txtTallyReceiptName", "Receipt");
                     Set(f, "txtTallyContraName", "Contra");
@@ -48,7 +39,7 @@ namespace EasyInvoice.Tests
                 Assert.Equal("Receipt", clsMainClass.GstrTallyReceiptName);
                 Assert.Equal("Contra", clsMainClass.GstrTallyContraName);
 
-                var again = Open(main);
+                var again = (frmSettings)UI.Open(main, "Settings");
                 Assert.Equal("GST Sales", Text(again, "txtTallySalesName"));
                 Assert.Equal(folder, Text(again, "txtLocation"));
             }
@@ -64,7 +55,7 @@ namespace EasyInvoice.Tests
                 frmSettings f = null;
                 var shown = UI.Run(() =>
                 {
-                    f = Open(main);
+                    f = (frmSettings)UI.Open(main, "Settings");
                     Set(f, "txtTallySalesName", "New");
                     ((ComboBox)UI.Get(f, "cboDefaultSales")).SelectedIndex = 2;
                     UI.Click(f, "btnSave_Click");

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 
@@ -14,11 +15,11 @@ namespace EasyInvoice.Tests
         public static List<string> Run(Action action, DialogResult answer = DialogResult.Yes, Action<Form> onWindow = null, params Type[] close)
         {
             var messages = new List<string>();
-            var before = new List<Form>(Application.OpenForms.Cast());
+            var before = new List<Form>(Application.OpenForms.Cast<Form>());
             var timer = new Timer { Interval = 200 };
             timer.Tick += (s, e) =>
             {
-                foreach (Form f in new List<Form>(Application.OpenForms.Cast()))
+                foreach (Form f in new List<Form>(Application.OpenForms.Cast<Form>()))
                 {
                     if (f.GetType().Name == "MessageBoxForm")
                     {
@@ -46,8 +47,6 @@ namespace EasyInvoice.Tests
             return false;
         }
 
-        static IEnumerable<Form> Cast(this FormCollection forms) { foreach (Form f in forms) yield return f; }
-
         public static object Get(object o, string name)
         {
             for (var t = o as Type ?? o.GetType(); t != null; t = t.BaseType)
@@ -63,6 +62,17 @@ namespace EasyInvoice.Tests
             var t = o as Type ?? o.GetType();
             return t.GetMethod(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance | BindingFlags.Static)
                     .Invoke(o is Type ? null : o, args);
+        }
+
+        // Opens a screen from the main window's menu, as a person would: the menu entry, then the
+        // entry under it when given. Returns the child window it opened.
+        public static Form Open(EasyInvoice.frmMain main, string menu, string item = null)
+        {
+            main.Show();
+            var entry = main.MainMenuStrip.Items.OfType<ToolStripMenuItem>().First(i => i.Text == menu);
+            (item == null ? entry : entry.DropDownItems.OfType<ToolStripItem>().First(i => i.Text == item)).PerformClick();
+            Application.DoEvents();
+            return main.ActiveMdiChild;
         }
 
         public static void Click(object form, string handler) { Call(form, handler, form, EventArgs.Empty); }
