@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using Xunit;
@@ -17,12 +18,14 @@ namespace EasyInvoice.Tests
             clsMainClass.WriteValueToRegKey("DSN", "");
             clsMainClass.WriteValueToRegKey("1TallySalesName", "GST Sales");
             string[] titles = null;
+            var states = new List<FormWindowState>();
             var shown = UI.Run(() => UI.Call(Program, "Main"), DialogResult.OK, main =>
             {
+                Action<ToolStripItem> open = i => { i.PerformClick(); states.Add(main.ActiveMdiChild.WindowState); };
                 foreach (var item in ((frmMain)main).MainMenuStrip.Items.OfType<ToolStripMenuItem>().ToList())
                 {
-                    if (item.DropDownItems.Count == 0) item.PerformClick();
-                    foreach (var sub in item.DropDownItems.OfType<ToolStripItem>().ToList()) sub.PerformClick();
+                    if (item.DropDownItems.Count == 0) open(item);
+                    foreach (var sub in item.DropDownItems.OfType<ToolStripItem>().ToList()) open(sub);
                 }
                 titles = main.MdiChildren.Select(c => c.GetType().Name + ":" + c.Text).ToArray();
             }, typeof(frmMain));
@@ -31,6 +34,7 @@ namespace EasyInvoice.Tests
             Assert.Equal(new[] { "frmSettings:Settings", "frmExport:Export to Tally", "frmMasterUpdate:Ledger Master Update",
                 "frmMasterUpdate:Item Master Update", "frmReportLedger:Tax Register", "frmReportLedger:Profit & Loss",
                 "frmReportLedger:Ledger Statement", "frmReportLedger:Day Book", "frmReportParty:Customer/Vendor Master" }, titles);
+            Assert.Equal(Enumerable.Repeat(FormWindowState.Maximized, 9), states);
             Assert.Equal("EasyCon", clsMainClass.GetValueFromRegKey("DSN"));
             Assert.Equal(2, clsMainClass.GlFinancialNo);
             Assert.Equal(new DateTime(2027, 4, 1), clsMainClass.GdtStartDate);

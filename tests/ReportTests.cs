@@ -81,7 +81,7 @@ namespace EasyInvoice.Tests
             DataTable rows;
             using (var main = new frmMain())
             {
-                var shown = Show(UI.Open(main, "Reports", "Profit & Loss"), June1, June30, out rows);
+                var shown = Show(UI.Open(main, "Reports", "Profit && Loss"), June1, June30, out rows);
                 // By hand: opening stock 9 x 50 = 450 (debit), sales 200 and closing stock 7 x 50 = 350
                 // (credit): gross 550 - 450 = 100; freight 10 is an indirect income: net 110.
                 Assert.Equal(new[] { "paramTotal1: 550", "paramTotal2: 110", "paramGross: 100", "paramNett: 110",

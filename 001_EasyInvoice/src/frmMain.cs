@@ -26,7 +26,7 @@ namespace EasyInvoice
             this.menuStrip1.Items.Add(masters);
             ToolStripMenuItem reports = new ToolStripMenuItem("Reports");
             reports.DropDownItems.Add("Tax Register", null, (s, e) => OpenChild(new frmReportLedger { iReportType = 2 }, "Tax Register"));
-            reports.DropDownItems.Add("Profit & Loss", null, (s, e) => OpenChild(new frmReportLedger { iReportType = 3 }, "Profit & Loss"));
+            reports.DropDownItems.Add("Profit && Loss", null, (s, e) => OpenChild(new frmReportLedger { iReportType = 3 }, "Profit & Loss"));
             reports.DropDownItems.Add("Ledger Statement", null, (s, e) => OpenChild(new frmReportLedger { iReportType = 4 }, "Ledger Statement"));
             reports.DropDownItems.Add("Day Book", null, (s, e) => OpenChild(new frmReportLedger { iReportType = 5 }, "Day Book"));
             reports.DropDownItems.Add("Customer/Vendor Master", null, (s, e) => OpenChild(new frmReportParty(), "Customer/Vendor Master"));
@@ -43,6 +43,7 @@ namespace EasyInvoice
         {
             frmChild.MdiParent = this;
             frmChild.Text = strTitle;
+            frmChild.WindowState = FormWindowState.Maximized;
             frmChild.Show();
         }
     }
