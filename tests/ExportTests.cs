@@ -140,6 +140,7 @@ namespace EasyInvoice.Tests
             Sale(2, "Kannan & Sons", 29, "N1", "Nut \"M8\"", 5, 18);
             Sale(3, "Murugan's Stores", 33, "B1", "Bolt", 1, 12);
             Sale(4, "Devi Traders", 29, "N1", "Nut \"M8\"", 1, 18);
+            Sale(5, "", 33, "B1", "Bolt", 1, 18);
 
             Assert.Equal(new[] { "Invoice export is completed" }, Export("Sales"));
 
@@ -148,13 +149,15 @@ namespace EasyInvoice.Tests
                 "Rejected voucher 2: Ledger 'Kannan &amp; Sons' does not exist!", "Created ledger Kannan & Sons",
                 "Rejected voucher 2: Stock Item 'Nut &quot;M8&quot;' does not exist!", "Created stock item Nut \"M8\"", "Accepted Invoice voucher 2 dated 20260610",
                 "Rejected voucher 3: Ledger 'Sales GST@12%' does not exist!",
-                "Rejected voucher 4: Ledger 'Devi Traders' does not exist!", "Created ledger Devi Traders", "Accepted Invoice voucher 4 dated 20260610" }, accepted.Where(l => !l.StartsWith(" ")).Skip(1));
+                "Rejected voucher 4: Ledger 'Devi Traders' does not exist!", "Created ledger Devi Traders", "Accepted Invoice voucher 4 dated 20260610",
+                "Rejected voucher 5: Ledger '' does not exist!", "Rejected a ledger with no name", "Rejected voucher 5: Ledger '' does not exist!" }, accepted.Where(l => !l.StartsWith(" ")).Skip(1));
             Assert.Contains("  ledger CGST Output@9% 18.00", accepted);
             Assert.Contains("  ledger Sales IGST@18% 500.00", accepted);
             Assert.Contains("    item Nut \"M8\" 5 Nos 500.00", accepted);
             Assert.Contains("  ledger IGST Output@18% 90.00", accepted);
             string log = NotepadShows(notepadLog, "-------\n");
             Assert.Contains("3                             | Ledger 'Sales GST@12%' does not exist!", log);
+            Assert.Contains("5                             | Ledger '' does not exist!", log);
             Assert.DoesNotContain("Kannan", log);
         }
 
@@ -163,6 +166,7 @@ namespace EasyInvoice.Tests
         {
             Sale(1, "Murugan's Stores", 33, "B1", "Bolt", 2, 18);
             Sale(2, "Kannan & Sons", 29, "N1", "Nut", 5, 18);
+            Db.Exec("UPDATE SalesMaster SET ShipStateName = 'Jammu & Kashmir' WHERE EntryNo = 2");
             string file = Path.GetTempFileName();
 
             Assert.Equal(new[] { "Invoice export is completed" }, Export("Sales", file: file));
@@ -170,6 +174,7 @@ namespace EasyInvoice.Tests
             var envelope = XDocument.Load(file).Root;
             Assert.Equal("ENVELOPE", envelope.Name.LocalName);
             Assert.Equal(new[] { "Murugan's Stores", "Kannan & Sons" }, envelope.Descendants("VOUCHER").Select(v => (string)v.Element("PARTYLEDGERNAME")));
+            Assert.Equal(new[] { "Somewhere", "Jammu & Kashmir" }, envelope.Descendants("VOUCHER").Select(v => (string)v.Element("STATENAME")));
             Assert.Equal(new[] { "Sales GST@18%", "CGST Output@9%", "SGST Output@9%" },
                 envelope.Descendants("VOUCHER").First().Elements("ALLLEDGERENTRIES.LIST").Skip(1).Select(e => (string)e.Element("LEDGERNAME")));
         }

@@ -101,6 +101,9 @@ namespace EasyInvoice.Tests
                     ((TextBox)UI.Get(f, "txtGST")).Text = "18";
                     UI.Click(f, "btnRefresh_Click");
                     Assert.Equal(new[] { "Bolt" }, Rows(f).Rows.Cast<DataRow>().Select(r => (string)r["ItemName"]));
+                    ((TextBox)UI.Get(f, "txtGST")).Text = "";
+                    UI.Click(f, "btnRefresh_Click");
+                    Assert.Equal(0, Rows(f).Rows.Count);
 
                     ((CheckBox)UI.Get(f, "chkGSTWise")).Checked = false;
                     category.SelectedIndex = 0;

@@ -91,6 +91,12 @@ namespace EasyInvoice.Tests
                 // From the year start the opening stock is the item master's: 10 x 50.
                 shown = Show(main.ActiveMdiChild, YearStart, June30, out rows);
                 Assert.Contains("paramOpenStock: 500", shown);
+
+                // A company with no items has no stock at either end.
+                Db.Exec("DELETE FROM ItemMaster");
+                shown = Show(main.ActiveMdiChild, June1, June30, out rows);
+                Assert.Contains("paramOpenStock: 0", shown);
+                Assert.Contains("paramCloseStock: 0", shown);
             }
         }
 
@@ -112,6 +118,8 @@ namespace EasyInvoice.Tests
                 Assert.Contains("paramOpeningValue: 1000", Show(f, YearStart, June30, out rows, "Cash"));
                 Assert.Contains("paramOpeningValue: 1000", Show(f, YearStart.AddDays(1), June30, out rows, "Cash"));
                 Assert.Contains("paramOpeningValue: -200", Show(f, June1, June30, out rows, "Steel Suppliers"));
+                // A ledger with no entries before the From Date opens at 0.
+                Assert.Contains("paramOpeningValue: 0", Show(f, June1, June30, out rows, "Devi Traders"));
             }
         }
 
@@ -130,6 +138,11 @@ namespace EasyInvoice.Tests
                 Assert.Equal(new[] { "Receipt Murugan's Stores 0 100", "Sales CGST Output@9% 0 18", "Sales Freight 0 10", "Sales Murugan's Stores 246 0",
                     "Sales Sales GST@18% 0 200", "Sales SGST Output@9% 0 18" }, Lines(rows).OrderBy(l => l));
                 Assert.Contains("paramOpeningValue: 1000", Show(f, YearStart, June30, out rows));
+
+                // No cash entries before the From Date: the day book opens at 0.
+                Db.Exec("DELETE FROM LedgerMaster WHERE LedgerName = 'Cash'");
+                Db.Exec("DELETE FROM ReceiptNote");
+                Assert.Contains("paramOpeningValue: 0", Show(f, June1, June30, out rows));
             }
         }
 

@@ -65,6 +65,8 @@ namespace EasyInvoice.Tests
                     Set(f, "txtLocation", "/no/such/folder");
                     UI.Click(f, "btnSave_Click");
                     Application.DoEvents();
+                    // Coming back to the window activates it again (raised here as Windows does).
+                    UI.Call(f, "OnActivated", EventArgs.Empty);
                 });
                 Assert.Equal(new[] { "You must select the any one bank account if default sales is card sales.", "Data backup location does not exists." }, shown);
                 Assert.Equal("Old", clsMainClass.GetValueFromRegKey("1TallySalesName"));

@@ -494,8 +494,10 @@ namespace EasyInvoice
                         // retry lets one invoice be posted more than once. After a missing party
                         // ledger or stock item has been created, the same voucher is built and
                         // sent again. This repeats for as long as each attempt fails on something
-                        // that can be created.
+                        // that can be created. The party ledger is created once at most: if the
+                        // voucher is refused for it again, that refusal is logged.
                         bool retry;
+                        bool partyCreated = false;
                         do
                         {
                             retry = false;
@@ -807,7 +809,7 @@ namespace EasyInvoice
                                 // ReplaceFunapos. Both sides must come out alike for the match to
                                 // hold. Any other missing ledger, such as a sales, tax or charge
                                 // ledger, goes to the stock-item test and then to the log.
-                                if (LineErrors.Trim().Substring(11, LineErrors.Trim().Length - 23) == "Ledger '" + clsMainClass.Funapos(clsMainClass.Funquot(clsMainClass.Funamp(dr["PartyName"].ToString().Trim()))) + "' does not exist!")
+                                if (!partyCreated && LineErrors.Trim().Substring(11, LineErrors.Trim().Length - 23) == "Ledger '" + clsMainClass.Funapos(clsMainClass.Funquot(clsMainClass.Funamp(dr["PartyName"].ToString().Trim()))) + "' does not exist!")
                                 {
 
                                     string engine1 = "<ENVELOPE>";
@@ -866,6 +868,7 @@ namespace EasyInvoice
                                     // closed: an unclosed reply holds its connection, and after two
                                     // such the next request waits for ever.
                                     response.Close();
+                                    partyCreated = true;
                                     // Inside a do-while, continue jumps straight to the while
                                     // (retry) test. The whole voucher is rebuilt from the same dr
                                     // row and posted again, so the next voucher reply decides what
@@ -1108,7 +1111,7 @@ namespace EasyInvoice
                         // item Amount column is used, and no discount is added.
                         clsMainClass.WriteInFile("<VOUCHER VCHTYPE='Invoice' ACTION='Create'>");
                         clsMainClass.WriteInFile("<DATE>" + Convert.ToDateTime(dr["EntryDate"]).ToString("yyyyMMdd") + "</DATE>");
-                        clsMainClass.WriteInFile("<STATENAME>" + dr["ShipStateName"].ToString() + "</STATENAME>");
+                        clsMainClass.WriteInFile("<STATENAME>" + clsMainClass.Funapos(clsMainClass.Funquot(clsMainClass.Funamp(dr["ShipStateName"].ToString()))) + "</STATENAME>");
                         clsMainClass.WriteInFile("<PARTYGSTIN>" + dr["GSTINNo"].ToString() + "</PARTYGSTIN>");
                         clsMainClass.WriteInFile("<PARTYNAME>" + clsMainClass.Funapos(clsMainClass.Funquot(clsMainClass.Funamp(dr["PartyName"].ToString()))) + "</PARTYNAME>");
                         clsMainClass.WriteInFile("<VOUCHERTYPENAME>Invoice</VOUCHERTYPENAME>");

@@ -3,6 +3,7 @@ using System.ComponentModel;
 using System.Data;
 using System.Data.Odbc;
 using System.Drawing;
+using System.Globalization;
 using System.Linq;
 using System.Windows.Forms;
 
@@ -100,8 +101,8 @@ namespace EasyInvoice
                     }
                     else
                     {
-                        sqlText = "Update ItemMaster set ItemDescription = '" + clsMainClass.AddEscapingChar(d1.Rows[i][2].ToString()) + "', CategoryName='" + clsMainClass.AddEscapingChar(d1.Rows[i][4].ToString()) + "', ItemType='" + clsMainClass.AddEscapingChar(d1.Rows[i][5].ToString()) + "', PurchaseRate=" + Convert.ToDouble((d1.Rows[i][6] == DBNull.Value ? "0" : d1.Rows[i][6].ToString())).ToString() + ", " +
-                                  "MRPRate=" + Convert.ToDouble((d1.Rows[i][7] == DBNull.Value ? "0" : d1.Rows[i][7].ToString())).ToString() + ", SaleRateA=" + Convert.ToDouble((d1.Rows[i][8] == DBNull.Value ? "0" : d1.Rows[i][8].ToString())).ToString() + ", SaleRateB=" + Convert.ToDouble((d1.Rows[i][9] == DBNull.Value ? "0" : d1.Rows[i][9].ToString())).ToString() + ", SaleRateC=" + Convert.ToDouble((d1.Rows[i][10] == DBNull.Value ? "0" : d1.Rows[i][10].ToString())).ToString() + ", OpeningQty=" + Convert.ToDouble((d1.Rows[i][11] == DBNull.Value ? "0" : d1.Rows[i][11].ToString())).ToString() + ", HSNCode='" + clsMainClass.AddEscapingChar(d1.Rows[i][12].ToString()) + "', CGST=" + Convert.ToDouble((d1.Rows[i][13] == DBNull.Value ? "0" : d1.Rows[i][13].ToString())).ToString() + ", SGST=" + Convert.ToDouble((d1.Rows[i][14] == DBNull.Value ? "0" : d1.Rows[i][14].ToString())).ToString() + ", IGST=" + Convert.ToDouble((d1.Rows[i][15] == DBNull.Value ? "0" : d1.Rows[i][15].ToString())).ToString() + ", TamilItemName='" + clsMainClass.AddEscapingChar(d1.Rows[i][16].ToString()) + "'," +
+                        sqlText = "Update ItemMaster set ItemDescription = '" + clsMainClass.AddEscapingChar(d1.Rows[i][2].ToString()) + "', CategoryName='" + clsMainClass.AddEscapingChar(d1.Rows[i][4].ToString()) + "', ItemType='" + clsMainClass.AddEscapingChar(d1.Rows[i][5].ToString()) + "', PurchaseRate=" + Convert.ToDouble((d1.Rows[i][6] == DBNull.Value ? "0" : d1.Rows[i][6].ToString())).ToString(CultureInfo.InvariantCulture) + ", " +
+                                  "MRPRate=" + Convert.ToDouble((d1.Rows[i][7] == DBNull.Value ? "0" : d1.Rows[i][7].ToString())).ToString(CultureInfo.InvariantCulture) + ", SaleRateA=" + Convert.ToDouble((d1.Rows[i][8] == DBNull.Value ? "0" : d1.Rows[i][8].ToString())).ToString(CultureInfo.InvariantCulture) + ", SaleRateB=" + Convert.ToDouble((d1.Rows[i][9] == DBNull.Value ? "0" : d1.Rows[i][9].ToString())).ToString(CultureInfo.InvariantCulture) + ", SaleRateC=" + Convert.ToDouble((d1.Rows[i][10] == DBNull.Value ? "0" : d1.Rows[i][10].ToString())).ToString(CultureInfo.InvariantCulture) + ", OpeningQty=" + Convert.ToDouble((d1.Rows[i][11] == DBNull.Value ? "0" : d1.Rows[i][11].ToString())).ToString(CultureInfo.InvariantCulture) + ", HSNCode='" + clsMainClass.AddEscapingChar(d1.Rows[i][12].ToString()) + "', CGST=" + Convert.ToDouble((d1.Rows[i][13] == DBNull.Value ? "0" : d1.Rows[i][13].ToString())).ToString(CultureInfo.InvariantCulture) + ", SGST=" + Convert.ToDouble((d1.Rows[i][14] == DBNull.Value ? "0" : d1.Rows[i][14].ToString())).ToString(CultureInfo.InvariantCulture) + ", IGST=" + Convert.ToDouble((d1.Rows[i][15] == DBNull.Value ? "0" : d1.Rows[i][15].ToString())).ToString(CultureInfo.InvariantCulture) + ", TamilItemName='" + clsMainClass.AddEscapingChar(d1.Rows[i][16].ToString()) + "'," +
                                   "ShowPurchase=" + d1.Rows[i][17].ToString() + ", ShowSales=" + d1.Rows[i][18].ToString() + ", ShowCreditNote=" + d1.Rows[i][19].ToString() + ", ShowDebitNote=" + d1.Rows[i][20].ToString() + ", ShowProduction=" + d1.Rows[i][21].ToString() + ", ShowConsumption=" + d1.Rows[i][22].ToString() + ", ItemMode=" + d1.Rows[i][23].ToString() + " " +
                                   "where " + clsFieldValidation.GSqlCompanyAndYear + " and ItemCode='" + clsMainClass.AddEscapingChar(d1.Rows[i][0].ToString()) + "' and ItemName='" + clsMainClass.AddEscapingChar(d1.Rows[i][1].ToString()) + "'";
 
@@ -207,8 +208,8 @@ namespace EasyInvoice
                 }
                 if (chkGSTWise.Checked)
                 {
-                    double d = Convert.ToDouble(txtGST.Text) / 2;
-                    sqlText = sqlText + " and CGST=" + d.ToString() + " and SGST=" + d.ToString() + " and IGST=" + Convert.ToDouble(txtGST.Text).ToString();
+                    double d = Convert.ToDouble(txtGST.Text.Trim() == "" ? "0" : txtGST.Text) / 2;
+                    sqlText = sqlText + " and CGST=" + d.ToString() + " and SGST=" + d.ToString() + " and IGST=" + Convert.ToDouble(txtGST.Text.Trim() == "" ? "0" : txtGST.Text).ToString();
                 }
                 sqlText = sqlText + " order by ItemName";
                 cmd.CommandText = sqlText;

@@ -165,7 +165,7 @@ namespace EasyInvoice
                 OdbcDataReader gReader = Gcmd.ExecuteReader();
                 while (gReader.Read())
                 {
-                    dOpenStock = dOpenStock + gReader.GetDouble(0);
+                    dOpenStock = dOpenStock + (gReader.IsDBNull(0) ? 0 : gReader.GetDouble(0));
                 }
 
 
@@ -178,7 +178,7 @@ namespace EasyInvoice
                 gReader = Gcmd.ExecuteReader();
                 while (gReader.Read())
                 {
-                    dCloseStock = dCloseStock + gReader.GetDouble(0);
+                    dCloseStock = dCloseStock + (gReader.IsDBNull(0) ? 0 : gReader.GetDouble(0));
                 }
 
                 // Gives each account type's debit balance, or 0 when credit is larger. GROUP BY
@@ -374,7 +374,7 @@ namespace EasyInvoice
                     OdbcDataReader GReader = Gcmd1.ExecuteReader();
                     while (GReader.Read())
                     {
-                        dValue = GReader.GetDouble(0) - GReader.GetDouble(1);
+                        dValue = (GReader.IsDBNull(0) ? 0 : GReader.GetDouble(0)) - (GReader.IsDBNull(1) ? 0 : GReader.GetDouble(1));
                     }
                 }
 
@@ -435,7 +435,7 @@ namespace EasyInvoice
                     while (GReader.Read())
                     {
                         // Debit minus credit, as in type 4. Debits 700 and credits 200 give 500.
-                        dValue = GReader.GetDouble(0) - GReader.GetDouble(1);
+                        dValue = (GReader.IsDBNull(0) ? 0 : GReader.GetDouble(0)) - (GReader.IsDBNull(1) ? 0 : GReader.GetDouble(1));
                     }
                 }
                 paramList.Add(new ReportParameter("paramIsDayBook", "1"));

@@ -2309,14 +2309,19 @@ namespace EasyInvoice
 
        
 
+        private bool bSettingsLoaded = false;
+
         /// <summary>
-        /// Runs on every activation, not only the first showing. Each time the window regains
-        /// focus, every control is reloaded from the stored values and the Purchase tab is shown
-        /// again. Each key is the company code followed by a fixed name, and that name must match
-        /// the one used in btnSave_Click.
+        /// Loads every control from the stored values and shows the Purchase tab on the first
+        /// activation only, so coming back to the window keeps what was typed. Each key is the
+        /// company code followed by a fixed name, and that name must match the one used in
+        /// btnSave_Click.
         /// </summary>
         private void frmSettings_Activated(object sender, System.EventArgs e)
         {
+            if (bSettingsLoaded) { return; }
+            bSettingsLoaded = true;
+
             // If the index is already 0, no SelectedIndexChanged is raised, so focus is set here
             // directly rather than left to tabControl1_SelectedIndexChanged.
             tabControl1.SelectedIndex = 0;

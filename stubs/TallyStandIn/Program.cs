@@ -1,10 +1,10 @@
 // Stand-in for Tally, the accounting package that Easy Invoice posts to on http://LocalHost:<port>.
 // Usage: TallyStandIn [port (9000)] [file of ledger names, one a line]
 // Serves HTTP on the loopback address only. A GET answers that it runs. A POST imports
-// "All Masters" (LEDGER and STOCKITEM, kept by name) or "Vouchers": a voucher is accepted only when
-// its party ledger, every ledger line and every stock item exist; otherwise the reply counts one
-// error and names the first missing one in a LINEERROR. Replies hold one tag a line. What it accepts
-// and rejects is printed.
+// "All Masters" (LEDGER and STOCKITEM, kept by name; one with a blank name is refused) or
+// "Vouchers": a voucher is accepted only when its party ledger, every ledger line and every stock
+// item exist; otherwise the reply counts one error and names the first missing one in a LINEERROR.
+// Replies hold one tag a line. What it accepts and rejects is printed.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -85,6 +85,12 @@ namespace TallyStandIn
             foreach (var e in doc.Descendants("LEDGER").Concat(doc.Descendants("STOCKITEM")))
             {
                 string name = e.Descendants("NAME").First().Value;
+                if (name.Trim() == "")
+                {
+                    errors.Add("A master needs a name!");
+                    Console.WriteLine("Rejected a " + (e.Name == "LEDGER" ? "ledger" : "stock item") + " with no name");
+                    continue;
+                }
                 (e.Name == "LEDGER" ? Ledgers : StockItems).Add(name);
                 Console.WriteLine("Created " + (e.Name == "LEDGER" ? "ledger" : "stock item") + " " + name);
                 created++;
