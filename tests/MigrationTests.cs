@@ -83,6 +83,9 @@ namespace EasyInvoice.Tests
             foreach (var t in new[] { "SalesDetails", "InwardDetails", "StockAdjDetails" })
                 Assert.Equal(t + " Bolt Nos", t + " " + Db.Scalar("SELECT CONCAT(ItemName, ' ', UnitName) FROM " + t));
             Assert.Equal(new DateTime(2026, 4, 10), Db.Scalar("SELECT EntryDate FROM SalesMaster"));
+            Assert.Equal("Damaged, can't sell", Db.Scalar("SELECT Comments FROM StockAdjMaster"));
+            // GST composition is copied from 1.2.0 on.
+            Assert.Equal(version == "1.2.0" || v21, Convert.ToBoolean(Db.Scalar("SELECT GSTComposition FROM Profile")));
         }
 
         [Fact]

@@ -24,6 +24,11 @@ namespace EasyInvoice.Tests
             var shown = UI.Run(() => UI.Call(Program, "Main"), DialogResult.OK, null, typeof(EasyInvoiceMigrationTool.frmMigration));
             Assert.Equal(new[] { "Please configure the database connection from Easy Invoice software" }, shown);
 
+            // A DSN that does not connect gives the configuration message, and no window.
+            SetDsn("NoSuchDsn");
+            shown = UI.Run(() => UI.Call(Program, "Main"), DialogResult.OK, null, typeof(EasyInvoiceMigrationTool.frmMigration));
+            Assert.EndsWith("Please configure the database connection from Easy Invoice software", Assert.Single(shown));
+
             SetDsn("EasyConTest");
             shown = UI.Run(() => UI.Call(Program, "Main"), DialogResult.OK, null, typeof(EasyInvoiceMigrationTool.frmMigration));
             Assert.Equal(new[] { "[frmMigration] Easy Invoice Data Migration Tool V3.0" }, shown);

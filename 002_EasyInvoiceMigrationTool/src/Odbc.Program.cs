@@ -21,7 +21,15 @@ namespace EasyInvoiceMigrationTool
             if (dsnname != null && dsnname != "")
             {
                 clsMainClass.Gcon = new OdbcConnection(@"DSN=" + dsnname);
-                clsMainClass.Gcon.Open();
+                try
+                {
+                    clsMainClass.Gcon.Open();
+                }
+                catch (Exception ex)
+                {
+                    MessageBox.Show(ex.Message + "\n\nPlease configure the database connection from Easy Invoice software", "Easy Invoice Data Migration Tool", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    return;
+                }
                 Application.EnableVisualStyles();
                 Application.SetCompatibleTextRenderingDefault(false);
                 Application.Run(new frmMigration());
@@ -53,6 +61,7 @@ namespace EasyInvoiceMigrationTool
                 {
                     // A non-string DSN value throws here and is reported by the catch below.
                     dsn_name = (string)reg_key.GetValue("DSN");
+                    reg_key.Close();
                     if(dsn_name == null)
                     {
                         return "";

@@ -31,7 +31,7 @@ namespace EasyInvoiceMigrationTool
         {
             // No try/catch here, since the other helpers call this from their own catch blocks.
             MessageBox.Show("Method Name: " + MethodName + ".\n" +
-                            "Error Message: " + ErrorMessage, GstrAppName, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                            "Error Message: " + ErrorMessage, GstrAppName, MessageBoxButtons.OK, MessageBoxIcon.Error);
         }
 
         public static string AddEscapingChar(string sValue)

@@ -104,6 +104,7 @@ namespace EasyInvoiceMigrationTool
                     {
                         sversion = "1.0.0";
                     }
+                    opencon.Close();
 
                     if (sversion == "1.0.0")
                     {
@@ -177,6 +178,7 @@ namespace EasyInvoiceMigrationTool
 
             if (DBReader.HasRows)
             {
+                DBReader.Close();
                 clsMainClass.ShowInfoMessage("Please delete existing all the companies and start migration.");
                 return false;
             }
@@ -526,7 +528,9 @@ namespace EasyInvoiceMigrationTool
 
             while (cReader.Read())
             {
-                SQLString = "Insert Into StockAdjMaster (CompanyCode, FinancialYear, EntryNo, EntryDate, Comments, CreatedBy, CreatedDateTime, UpdateBy, UpdatedDateTime) values (" + cReader["CompanyCode"].ToString() + ", " + cReader["FinancialYear"].ToString() + ", " + cReader["EntryNo"].ToString() + ", '" + cReader["EntryDate"].ToString() + "', '" + cReader["Comments"].ToString() + "', '" + sAdmin + "', '" + dUpdateDateTime.ToString() + "', '" + sAdmin + "', '" + dUpdateDateTime.ToString() + "')";
+                SQLString = "Insert Into StockAdjMaster (CompanyCode, FinancialYear, EntryNo, EntryDate, Comments, CreatedBy, CreatedDateTime, UpdateBy, UpdatedDateTime) values (" + cReader["CompanyCode"].ToString() + ", " + cReader["FinancialYear"].ToString() + ", " + cReader["EntryNo"].ToString() + ", '" + cReader["EntryDate"].ToString() + "', ?, '" + sAdmin + "', '" + dUpdateDateTime.ToString() + "', '" + sAdmin + "', '" + dUpdateDateTime.ToString() + "')";
+                DBCommand.Parameters.Clear();
+                DBCommand.Parameters.Add(new OdbcParameter("@sComments", cReader["Comments"].ToString()));
                 DBCommand.CommandText = SQLString;
                 DBCommand.ExecuteNonQuery();
             }
@@ -607,6 +611,7 @@ namespace EasyInvoiceMigrationTool
 
             if (DBReader.HasRows)
             {
+                DBReader.Close();
                 clsMainClass.ShowInfoMessage("Please delete existing all the companies and start migration.");
                 return false;
             }
@@ -967,7 +972,9 @@ namespace EasyInvoiceMigrationTool
 
             while (cReader.Read())
             {
-                SQLString = "Insert Into StockAdjMaster (CompanyCode, FinancialYear, EntryNo, EntryDate, Comments, CreatedBy, CreatedDateTime, UpdateBy, UpdatedDateTime) values (" + cReader["CompanyCode"].ToString() + ", " + cReader["FinancialYear"].ToString() + ", " + cReader["EntryNo"].ToString() + ", '" + cReader["EntryDate"].ToString() + "', '" + cReader["Comments"].ToString() + "', '" + sAdmin + "', '" + dUpdateDateTime.ToString() + "', '" + sAdmin + "', '" + dUpdateDateTime.ToString() + "')";
+                SQLString = "Insert Into StockAdjMaster (CompanyCode, FinancialYear, EntryNo, EntryDate, Comments, CreatedBy, CreatedDateTime, UpdateBy, UpdatedDateTime) values (" + cReader["CompanyCode"].ToString() + ", " + cReader["FinancialYear"].ToString() + ", " + cReader["EntryNo"].ToString() + ", '" + cReader["EntryDate"].ToString() + "', ?, '" + sAdmin + "', '" + dUpdateDateTime.ToString() + "', '" + sAdmin + "', '" + dUpdateDateTime.ToString() + "')";
+                DBCommand.Parameters.Clear();
+                DBCommand.Parameters.Add(new OdbcParameter("@sComments", cReader["Comments"].ToString()));
                 DBCommand.CommandText = SQLString;
                 DBCommand.ExecuteNonQuery();
             }
@@ -1049,6 +1056,7 @@ namespace EasyInvoiceMigrationTool
 
             if (DBReader.HasRows)
             {
+                DBReader.Close();
                 clsMainClass.ShowInfoMessage("Please delete existing all the companies and start migration.");
                 return false;
             }
@@ -1409,7 +1417,9 @@ namespace EasyInvoiceMigrationTool
 
             while (cReader.Read())
             {
-                SQLString = "Insert Into StockAdjMaster (CompanyCode, FinancialYear, EntryNo, EntryDate, Comments, CreatedBy, CreatedDateTime, UpdateBy, UpdatedDateTime) values (" + cReader["CompanyCode"].ToString() + ", " + cReader["FinancialYear"].ToString() + ", " + cReader["EntryNo"].ToString() + ", '" + cReader["EntryDate"].ToString() + "', '" + cReader["Comments"].ToString() + "', '" + sAdmin + "', '" + dUpdateDateTime.ToString() + "', '" + sAdmin + "', '" + dUpdateDateTime.ToString() + "')";
+                SQLString = "Insert Into StockAdjMaster (CompanyCode, FinancialYear, EntryNo, EntryDate, Comments, CreatedBy, CreatedDateTime, UpdateBy, UpdatedDateTime) values (" + cReader["CompanyCode"].ToString() + ", " + cReader["FinancialYear"].ToString() + ", " + cReader["EntryNo"].ToString() + ", '" + cReader["EntryDate"].ToString() + "', ?, '" + sAdmin + "', '" + dUpdateDateTime.ToString() + "', '" + sAdmin + "', '" + dUpdateDateTime.ToString() + "')";
+                DBCommand.Parameters.Clear();
+                DBCommand.Parameters.Add(new OdbcParameter("@sComments", cReader["Comments"].ToString()));
                 DBCommand.CommandText = SQLString;
                 DBCommand.ExecuteNonQuery();
             }
@@ -1496,6 +1506,7 @@ namespace EasyInvoiceMigrationTool
 
             if (DBReader.HasRows)
             {
+                DBReader.Close();
                 clsMainClass.ShowInfoMessage("Please delete existing all the companies and start migration.");
                 return false;
             }
@@ -1529,7 +1540,7 @@ namespace EasyInvoiceMigrationTool
 
             while (cReader.Read())
             {
-                SQLString = "Insert Into Profile (CompanyCode, CompanyName, MailingName, Address1, Address2, Address3, Address4, PinCode, Phone, Fax, CompanyMobile, Email, Website, ContactName, Designation, MobileNo, PANNo, GSTINNo, StateCode, StateName, BankName, ACNo, IFSCode, BankBranch, SalesBillName, DiscountColumn, LogoImage, FSSAINo, EnableTamil, InclusiveSalesTax, GSTComposition, SalesPersonOption, CreatedBy, CreatedDateTime, UpdateBy, UpdatedDateTime) values (" + cReader["CompanyCode"].ToString() + ", '" + clsMainClass.AddEscapingChar(cReader["CompanyName"].ToString()) + "', '" + clsMainClass.AddEscapingChar(cReader["MailingName"].ToString()) + "', '" + clsMainClass.AddEscapingChar(cReader["Address1"].ToString()) + "', '" + clsMainClass.AddEscapingChar(cReader["Address2"].ToString()) + "', '" + clsMainClass.AddEscapingChar(cReader["Address3"].ToString()) + "', '" + clsMainClass.AddEscapingChar(cReader["Address4"].ToString()) + "', '" + cReader["PinCode"].ToString() + "', '" + cReader["Phone"].ToString() + "', '" + cReader["Fax"].ToString() + "', '" + cReader["CompanyMobile"].ToString() + "', '" + clsMainClass.AddEscapingChar(cReader["Email"].ToString()) + "', '" + clsMainClass.AddEscapingChar(cReader["Website"].ToString()) + "', '" + clsMainClass.AddEscapingChar(cReader["ContactName"].ToString()) + "', '" + clsMainClass.AddEscapingChar(cReader["Designation"].ToString()) + "', '" + cReader["MobileNo"].ToString() + "', '" + cReader["PANNo"].ToString() + "', '" + cReader["GSTINNo"].ToString() + "'," + cReader["StateCode"].ToString() + ", '" + clsMainClass.AddEscapingChar(cReader["StateName"].ToString()) + "', '" + clsMainClass.AddEscapingChar(cReader["BankName"].ToString()) + "', '" + cReader["ACNo"].ToString() + "', '" + cReader["IFSCode"].ToString() + "', '" + clsMainClass.AddEscapingChar(cReader["BankBranch"].ToString()) + "', '" + clsMainClass.AddEscapingChar(cReader["SalesBillName"].ToString()) + "', " + cReader["DiscountColumn"].ToString() + ", ?" + ",'" + clsMainClass.AddEscapingChar(cReader["FSSAINo"].ToString()) + "', " + cReader["EnableTamil"].ToString() + ", " + cReader["InclusiveSalesTax"].ToString() + ", false, " + cReader["SalesPersonOption"].ToString()  + ", '" + sAdmin + "', '" + dUpdateDateTime.ToString() + "', '" + sAdmin + "', '" + dUpdateDateTime.ToString() + "')";
+                SQLString = "Insert Into Profile (CompanyCode, CompanyName, MailingName, Address1, Address2, Address3, Address4, PinCode, Phone, Fax, CompanyMobile, Email, Website, ContactName, Designation, MobileNo, PANNo, GSTINNo, StateCode, StateName, BankName, ACNo, IFSCode, BankBranch, SalesBillName, DiscountColumn, LogoImage, FSSAINo, EnableTamil, InclusiveSalesTax, GSTComposition, SalesPersonOption, CreatedBy, CreatedDateTime, UpdateBy, UpdatedDateTime) values (" + cReader["CompanyCode"].ToString() + ", '" + clsMainClass.AddEscapingChar(cReader["CompanyName"].ToString()) + "', '" + clsMainClass.AddEscapingChar(cReader["MailingName"].ToString()) + "', '" + clsMainClass.AddEscapingChar(cReader["Address1"].ToString()) + "', '" + clsMainClass.AddEscapingChar(cReader["Address2"].ToString()) + "', '" + clsMainClass.AddEscapingChar(cReader["Address3"].ToString()) + "', '" + clsMainClass.AddEscapingChar(cReader["Address4"].ToString()) + "', '" + cReader["PinCode"].ToString() + "', '" + cReader["Phone"].ToString() + "', '" + cReader["Fax"].ToString() + "', '" + cReader["CompanyMobile"].ToString() + "', '" + clsMainClass.AddEscapingChar(cReader["Email"].ToString()) + "', '" + clsMainClass.AddEscapingChar(cReader["Website"].ToString()) + "', '" + clsMainClass.AddEscapingChar(cReader["ContactName"].ToString()) + "', '" + clsMainClass.AddEscapingChar(cReader["Designation"].ToString()) + "', '" + cReader["MobileNo"].ToString() + "', '" + cReader["PANNo"].ToString() + "', '" + cReader["GSTINNo"].ToString() + "'," + cReader["StateCode"].ToString() + ", '" + clsMainClass.AddEscapingChar(cReader["StateName"].ToString()) + "', '" + clsMainClass.AddEscapingChar(cReader["BankName"].ToString()) + "', '" + cReader["ACNo"].ToString() + "', '" + cReader["IFSCode"].ToString() + "', '" + clsMainClass.AddEscapingChar(cReader["BankBranch"].ToString()) + "', '" + clsMainClass.AddEscapingChar(cReader["SalesBillName"].ToString()) + "', " + cReader["DiscountColumn"].ToString() + ", ?" + ",'" + clsMainClass.AddEscapingChar(cReader["FSSAINo"].ToString()) + "', " + cReader["EnableTamil"].ToString() + ", " + cReader["InclusiveSalesTax"].ToString() + ", " + cReader["GSTComposition"].ToString() + ", " + cReader["SalesPersonOption"].ToString()  + ", '" + sAdmin + "', '" + dUpdateDateTime.ToString() + "', '" + sAdmin + "', '" + dUpdateDateTime.ToString() + "')";
 
                 DBCommand.Parameters.Clear();
                 if (cReader["LogoImage"] != DBNull.Value)
@@ -1897,7 +1908,9 @@ namespace EasyInvoiceMigrationTool
 
             while (cReader.Read())
             {
-                SQLString = "Insert Into StockAdjMaster (CompanyCode, FinancialYear, EntryNo, EntryDate, Comments, CreatedBy, CreatedDateTime, UpdateBy, UpdatedDateTime) values (" + cReader["CompanyCode"].ToString() + ", " + cReader["FinancialYear"].ToString() + ", " + cReader["EntryNo"].ToString() + ", '" + cReader["EntryDate"].ToString() + "', '" + cReader["Comments"].ToString() + "', '" + sAdmin + "', '" + dUpdateDateTime.ToString() + "', '" + sAdmin + "', '" + dUpdateDateTime.ToString() + "')";
+                SQLString = "Insert Into StockAdjMaster (CompanyCode, FinancialYear, EntryNo, EntryDate, Comments, CreatedBy, CreatedDateTime, UpdateBy, UpdatedDateTime) values (" + cReader["CompanyCode"].ToString() + ", " + cReader["FinancialYear"].ToString() + ", " + cReader["EntryNo"].ToString() + ", '" + cReader["EntryDate"].ToString() + "', ?, '" + sAdmin + "', '" + dUpdateDateTime.ToString() + "', '" + sAdmin + "', '" + dUpdateDateTime.ToString() + "')";
+                DBCommand.Parameters.Clear();
+                DBCommand.Parameters.Add(new OdbcParameter("@sComments", cReader["Comments"].ToString()));
                 DBCommand.CommandText = SQLString;
                 DBCommand.ExecuteNonQuery();
             }

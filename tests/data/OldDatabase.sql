@@ -7,7 +7,7 @@ CREATE TABLE Profile (CompanyCode INTEGER, CompanyName TEXT, MailingName TEXT, A
   InclusiveSalesTax BOOLEAN, GSTComposition BOOLEAN, SalesPersonOption BOOLEAN, LogoImage BLOB);
 INSERT INTO Profile VALUES (1, 'Raja''s Traders', 'Raja''s Traders Chennai', '12 Main Road', 'Anna Nagar', 'Chennai', 'Tamil Nadu',
   '600040', '044-2620', '', '9840000000', 'raja@example.com', '', 'Raja', 'Owner', '9840000001', 'ABCDE1234F',
-  '33ABCDE1234F1Z5', 33, 'Tamil Nadu', 'State Bank', '1234567890', 'SBIN0001', 'Anna Nagar', 'Tax Invoice', 1, 'FS1', 1, 0, 0, 1,
+  '33ABCDE1234F1Z5', 33, 'Tamil Nadu', 'State Bank', '1234567890', 'SBIN0001', 'Anna Nagar', 'Tax Invoice', 1, 'FS1', 1, 0, 1, 1,
   X'89504E470D0A1A0A');
 
 CREATE TABLE YearClosing (CompanyCode INTEGER, EntryNo INTEGER, StartDate DATETIME, EndDate DATETIME, YearMode INTEGER,
@@ -83,7 +83,7 @@ CREATE TABLE SalesChargesDetails (CompanyCode INTEGER, FinancialYear INTEGER, En
 INSERT INTO SalesChargesDetails VALUES (1, 1, 1, 1, 'Freight', 0);
 
 CREATE TABLE StockAdjMaster (CompanyCode INTEGER, FinancialYear INTEGER, EntryNo INTEGER, EntryDate DATETIME, Comments TEXT);
-INSERT INTO StockAdjMaster VALUES (1, 1, 1, '2026-04-12 00:00:00', 'Damaged');
+INSERT INTO StockAdjMaster VALUES (1, 1, 1, '2026-04-12 00:00:00', 'Damaged, can''t sell');
 CREATE TABLE StockAdjDetails (CompanyCode INTEGER, FinancialYear INTEGER, EntryNo INTEGER, SlNo INTEGER, ItemCode TEXT,
   ItemName TEXT, UnitName TEXT, Qty DOUBLE, StockQty DOUBLE);
 INSERT INTO StockAdjDetails VALUES (1, 1, 1, 1, 'B1', 'Old bolt', 'Box', -1, 99);
