@@ -40,9 +40,7 @@ namespace EasyInvoiceMigrationTool
             {
                 // Doubling each single quote keeps text inside a quoted SQL literal, e.g. O'Brien
                 // becomes O''Brien. A null sValue throws here and the original null is returned.
-                string strValue = sValue.Replace("'", "''");
-
-                return strValue;
+                return sValue.Replace("'", "''");
             }
             catch (Exception excep)
             {
@@ -55,9 +53,8 @@ namespace EasyInvoiceMigrationTool
         {
             try
             {
-                DialogResult drDR = MessageBox.Show(strMessage, GstrAppName, MessageBoxButtons.YesNo,
+                return MessageBox.Show(strMessage, GstrAppName, MessageBoxButtons.YesNo,
                                     MessageBoxIcon.Question);
-                return drDR;
             }
             catch (Exception excep)
             {

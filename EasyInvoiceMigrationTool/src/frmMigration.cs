@@ -40,7 +40,7 @@ namespace EasyInvoiceMigrationTool
             openFileDialog1.Filter = "MS Access File(*.accdb;*.mdb)|*.accdb;*.mdb";
             if (openFileDialog1.ShowDialog() == DialogResult.OK)
             {
-                txtLocation.Text = openFileDialog1.FileName.ToString();
+                txtLocation.Text = openFileDialog1.FileName;
             }
         }
 
@@ -216,8 +216,7 @@ namespace EasyInvoiceMigrationTool
                 DBCommand.Parameters.Clear();
                 if (cReader["LogoImage"] != DBNull.Value)
                 {
-                    byte[] asb = (byte[])cReader["LogoImage"];
-                    DBCommand.Parameters.Add(new OdbcParameter("@sLogoImage", asb));
+                    DBCommand.Parameters.Add(new OdbcParameter("@sLogoImage", cReader["LogoImage"]));
                 }
                 else
                 {
@@ -650,8 +649,7 @@ namespace EasyInvoiceMigrationTool
                 DBCommand.Parameters.Clear();
                 if (cReader["LogoImage"] != DBNull.Value)
                 {                  
-                    byte[] asb = (byte[])cReader["LogoImage"];
-                    DBCommand.Parameters.Add(new OdbcParameter("@sLogoImage", asb));
+                    DBCommand.Parameters.Add(new OdbcParameter("@sLogoImage", cReader["LogoImage"]));
                 }
                 else
                 {
@@ -1095,8 +1093,7 @@ namespace EasyInvoiceMigrationTool
                 DBCommand.Parameters.Clear();
                 if (cReader["LogoImage"] != DBNull.Value)
                 {
-                    byte[] asb = (byte[])cReader["LogoImage"];
-                    DBCommand.Parameters.Add(new OdbcParameter("@sLogoImage", asb));
+                    DBCommand.Parameters.Add(new OdbcParameter("@sLogoImage", cReader["LogoImage"]));
                 }
                 else
                 {
@@ -1545,8 +1542,7 @@ namespace EasyInvoiceMigrationTool
                 DBCommand.Parameters.Clear();
                 if (cReader["LogoImage"] != DBNull.Value)
                 {
-                    byte[] asb = (byte[])cReader["LogoImage"];
-                    DBCommand.Parameters.Add(new OdbcParameter("@sLogoImage", asb));
+                    DBCommand.Parameters.Add(new OdbcParameter("@sLogoImage", cReader["LogoImage"]));
                 }
                 else
                 {
@@ -2024,7 +2020,7 @@ namespace EasyInvoiceMigrationTool
         
         private void lstStatus_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if(e.KeyChar == 27)
+            if(e.KeyChar == (char)Keys.Escape)
             {
                 lstStatus.Visible = false;
             }

@@ -50,7 +50,7 @@ namespace EasyInvoiceMigrationTool
             string application_name = "";
             try
             {
-                string appstartup = (Application.StartupPath);
+                string appstartup = Application.StartupPath;
                 // Takes the last folder name of the startup path as the registry key name, so
                 // moving the executable to another folder changes which key is read.
                 int endindex = appstartup.LastIndexOf("\\") + 1;
@@ -73,7 +73,7 @@ namespace EasyInvoiceMigrationTool
                 }
                 else
                 {
-                return "";;
+                return "";
                 }
             }
             catch (Exception ex)
