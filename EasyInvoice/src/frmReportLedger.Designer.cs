@@ -162,9 +162,9 @@ namespace EasyInvoice
             this.Name = "frmReportLedger";
             this.Text = "Purchase Statement";
             this.WindowState = System.Windows.Forms.FormWindowState.Maximized;
-            this.Activated += new System.EventHandler(this.frmReportPurchase_Activated);
-            this.Load += new System.EventHandler(this.frmReportPurchase_Load);
-            this.Resize += new System.EventHandler(this.frmReportPurchase_Resize);
+            this.Activated += new System.EventHandler(this.frmReportLedger_Activated);
+            this.Load += new System.EventHandler(this.frmReportLedger_Load);
+            this.Resize += new System.EventHandler(this.frmReportLedger_Resize);
             this.groupBox1.ResumeLayout(false);
             this.ResumeLayout(false);
         }

@@ -25,7 +25,7 @@ namespace EasyInvoice
         /// Fills the party list to suit iReportType. Type 4 lists every ledger with ledgermode
         /// false. The other types list only sundry creditors and debtors.
         /// </summary>
-        private void frmReportPurchase_Load(object sender, EventArgs e)
+        private void frmReportLedger_Load(object sender, EventArgs e)
         {
             // From the first of the current month to today. Set as values: the pickers' Text must
             // match their dd/MM/yyyy format exactly under Mono.
@@ -52,7 +52,7 @@ namespace EasyInvoice
         /// Keeps the viewer filling the form under the filter box and centres the box. A form 845
         /// wide gives a viewer 823 wide.
         /// </summary>
-        private void frmReportPurchase_Resize(object sender, EventArgs e)
+        private void frmReportLedger_Resize(object sender, EventArgs e)
         {
             this.reportViewer1.Left = 9;
             this.reportViewer1.Width = this.Width - 22;
@@ -67,7 +67,7 @@ namespace EasyInvoice
         /// Runs every time the form regains focus, so the party controls are hidden again each
         /// time. Types 2, 3 and 5 never read the party name.
         /// </summary>
-        private void frmReportPurchase_Activated(object sender, EventArgs e)
+        private void frmReportLedger_Activated(object sender, EventArgs e)
         {
             this.dtpFromDate.Focus();
             if (this.iReportType == 2 || this.iReportType == 3 || this.iReportType == 5)
@@ -127,14 +127,14 @@ namespace EasyInvoice
             else if (this.iReportType == 3)
             {
                 // dblTotal1 collects the debit side and dblTotal2 the credit side.
-                // strTotalPurchase and strTotalSale hold the larger side of the trading and of the
+                // dblTotalPurchase and dblTotalSale hold the larger side of the trading and of the
                 // profit and loss sections.
                 double dblTotal1 = 0;
                 double dblTotal2 = 0;
                 double dblGross = 0;
                 double dblNett = 0;
-                double strTotalSale = 0;
-                double strTotalPurchase = 0;
+                double dblTotalSale = 0;
+                double dblTotalPurchase = 0;
                 double dOpenStock = 0;
                 double dCloseStock = 0;
 
@@ -229,9 +229,9 @@ namespace EasyInvoice
                     dblTotal2 = dblTotal2 + dCloseStock;
 
                 if (dblTotal1 > dblTotal2)
-                    strTotalPurchase = dblTotal1;
+                    dblTotalPurchase = dblTotal1;
                 else
-                    strTotalPurchase = dblTotal2;
+                    dblTotalPurchase = dblTotal2;
 
                 // Gross is credit minus debit. It is carried down as one figure: a profit on the
                 // credit side or a loss on the debit side, with the other side zeroed. Totals of
@@ -277,9 +277,9 @@ namespace EasyInvoice
                 }
 
                 if (dblTotal1 > dblTotal2)
-                    strTotalSale = dblTotal1;
+                    dblTotalSale = dblTotal1;
                 else
-                    strTotalSale = dblTotal2;
+                    dblTotalSale = dblTotal2;
 
                 // Net is credit minus debit, so a negative value is a net loss. Continuing the
                 // example, indirect expenses of 120 give 300 - 120 = 180.
@@ -306,8 +306,8 @@ namespace EasyInvoice
                 paramList.Add(new ReportParameter("paramReportName", "Profit & Loss Statement from " + this.dtpFromDate.Text + " to " + this.dtpToDate.Text));
                 // Numbers are passed as text in the current culture's format, and the rdlc must
                 // read them the same way.
-                paramList.Add(new ReportParameter("paramTotal1", strTotalPurchase.ToString()));
-                paramList.Add(new ReportParameter("paramTotal2", strTotalSale.ToString()));
+                paramList.Add(new ReportParameter("paramTotal1", dblTotalPurchase.ToString()));
+                paramList.Add(new ReportParameter("paramTotal2", dblTotalSale.ToString()));
                 paramList.Add(new ReportParameter("paramGross", dblGross.ToString()));
                 paramList.Add(new ReportParameter("paramNett", dblNett.ToString()));
                 paramList.Add(new ReportParameter("paramOpenStock", dOpenStock.ToString()));
