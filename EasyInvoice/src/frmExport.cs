@@ -214,37 +214,37 @@ namespace EasyInvoice
 
                         // Each receipt is posted as its own envelope holding one voucher. A
                         // rejected entry is logged and the loop goes on to the next.
-                        string engine = "<ENVELOPE>";
-                        engine = engine + "<HEADER>";
-                        engine = engine + "<TALLYREQUEST>Import Data</TALLYREQUEST>";
-                        engine = engine + "</HEADER>";
-                        engine = engine + "<BODY>";
-                        engine = engine + "<IMPORTDATA>";
-                        engine = engine + "<REQUESTDESC>";
-                        engine = engine + "<REPORTNAME>Vouchers</REPORTNAME>";
-                        engine = engine + "</REQUESTDESC>";
-                        engine = engine + "<REQUESTDATA>";
-                        engine = engine + "<TALLYMESSAGE>";
+                        string strVoucherXml = "<ENVELOPE>";
+                        strVoucherXml = strVoucherXml + "<HEADER>";
+                        strVoucherXml = strVoucherXml + "<TALLYREQUEST>Import Data</TALLYREQUEST>";
+                        strVoucherXml = strVoucherXml + "</HEADER>";
+                        strVoucherXml = strVoucherXml + "<BODY>";
+                        strVoucherXml = strVoucherXml + "<IMPORTDATA>";
+                        strVoucherXml = strVoucherXml + "<REQUESTDESC>";
+                        strVoucherXml = strVoucherXml + "<REPORTNAME>Vouchers</REPORTNAME>";
+                        strVoucherXml = strVoucherXml + "</REQUESTDESC>";
+                        strVoucherXml = strVoucherXml + "<REQUESTDATA>";
+                        strVoucherXml = strVoucherXml + "<TALLYMESSAGE>";
 
-                        engine = engine + "<VOUCHER VCHTYPE='" + clsMainClass.Funapos(clsMainClass.Funquot(clsMainClass.Funamp(clsMainClass.GstrTallyReceiptName))) + "' ACTION='Create'>";
+                        strVoucherXml = strVoucherXml + "<VOUCHER VCHTYPE='" + clsMainClass.Funapos(clsMainClass.Funquot(clsMainClass.Funamp(clsMainClass.GstrTallyReceiptName))) + "' ACTION='Create'>";
                         // Dates are sent as yyyyMMdd text.
-                        engine = engine + "<DATE>" + Convert.ToDateTime(dr["ReceiptDate"]).ToString("yyyyMMdd") + "</DATE>";
-                        engine = engine + "<VOUCHERTYPENAME>" + clsMainClass.Funapos(clsMainClass.Funquot(clsMainClass.Funamp(clsMainClass.GstrTallyReceiptName))) + "</VOUCHERTYPENAME>";
-                        engine = engine + "<VOUCHERNUMBER>" + dr["ReceiptNo"].ToString() + "</VOUCHERNUMBER>";
+                        strVoucherXml = strVoucherXml + "<DATE>" + Convert.ToDateTime(dr["ReceiptDate"]).ToString("yyyyMMdd") + "</DATE>";
+                        strVoucherXml = strVoucherXml + "<VOUCHERTYPENAME>" + clsMainClass.Funapos(clsMainClass.Funquot(clsMainClass.Funamp(clsMainClass.GstrTallyReceiptName))) + "</VOUCHERTYPENAME>";
+                        strVoucherXml = strVoucherXml + "<VOUCHERNUMBER>" + dr["ReceiptNo"].ToString() + "</VOUCHERNUMBER>";
                         // The credit ledger is treated as the party. It is credited with CrAmount
                         // and, when BillbyBill is set, split across the rows of ReceiptBillbyBill
                         // in SlNo order as "Agst Ref" allocations.
-                        engine = engine + "<PARTYLEDGERNAME>" + clsMainClass.Funapos(clsMainClass.Funquot(clsMainClass.Funamp(dr["CrLedger"].ToString()))) + "</PARTYLEDGERNAME>";
-                        engine = engine + "<EFFECTIVEDATE>" + Convert.ToDateTime(dr["ReceiptDate"]).ToString("yyyyMMdd") + "</EFFECTIVEDATE>";
-                        engine = engine + "<ISINVOICE>No</ISINVOICE>";
+                        strVoucherXml = strVoucherXml + "<PARTYLEDGERNAME>" + clsMainClass.Funapos(clsMainClass.Funquot(clsMainClass.Funamp(dr["CrLedger"].ToString()))) + "</PARTYLEDGERNAME>";
+                        strVoucherXml = strVoucherXml + "<EFFECTIVEDATE>" + Convert.ToDateTime(dr["ReceiptDate"]).ToString("yyyyMMdd") + "</EFFECTIVEDATE>";
+                        strVoucherXml = strVoucherXml + "<ISINVOICE>No</ISINVOICE>";
 
-                        engine = engine + "<ALLLEDGERENTRIES.LIST>";
-                        engine = engine + "<LEDGERNAME>" + clsMainClass.Funapos(clsMainClass.Funquot(clsMainClass.Funamp(dr["CrLedger"].ToString()))) + "</LEDGERNAME>";
-                        engine = engine + "<ISDEEMEDPOSITIVE>No</ISDEEMEDPOSITIVE>";
-                        engine = engine + "<LEDGERFROMITEM>No</LEDGERFROMITEM>";
-                        engine = engine + "<REMOVEZEROENTRIES>No</REMOVEZEROENTRIES>";
-                        engine = engine + "<ISPARTYLEDGER>Yes</ISPARTYLEDGER>";
-                        engine = engine + "<AMOUNT>" + Convert.ToDouble(dr["CrAmount"]).ToString("#########.00") + "</AMOUNT>";
+                        strVoucherXml = strVoucherXml + "<ALLLEDGERENTRIES.LIST>";
+                        strVoucherXml = strVoucherXml + "<LEDGERNAME>" + clsMainClass.Funapos(clsMainClass.Funquot(clsMainClass.Funamp(dr["CrLedger"].ToString()))) + "</LEDGERNAME>";
+                        strVoucherXml = strVoucherXml + "<ISDEEMEDPOSITIVE>No</ISDEEMEDPOSITIVE>";
+                        strVoucherXml = strVoucherXml + "<LEDGERFROMITEM>No</LEDGERFROMITEM>";
+                        strVoucherXml = strVoucherXml + "<REMOVEZEROENTRIES>No</REMOVEZEROENTRIES>";
+                        strVoucherXml = strVoucherXml + "<ISPARTYLEDGER>Yes</ISPARTYLEDGER>";
+                        strVoucherXml = strVoucherXml + "<AMOUNT>" + Convert.ToDouble(dr["CrAmount"]).ToString("#########.00") + "</AMOUNT>";
                         if (Convert.ToBoolean(dr["BillbyBill"]))
                         {
                             OdbcCommand cmd1 = clsMainClass.Gcon.CreateCommand();
@@ -256,69 +256,69 @@ namespace EasyInvoice
 
                             while (dr1.Read())
                             {
-                                engine = engine + "<BILLALLOCATIONS.LIST>";
-                                engine = engine + "<NAME>" + dr1["BillNo"].ToString() + "</NAME>";
-                                engine = engine + "<BILLTYPE>Agst Ref</BILLTYPE>";
-                                engine = engine + "<AMOUNT>" + Convert.ToDouble(dr1["ReceivedAmount"]).ToString("#########.00") + "</AMOUNT>";
-                                engine = engine + "</BILLALLOCATIONS.LIST>";
+                                strVoucherXml = strVoucherXml + "<BILLALLOCATIONS.LIST>";
+                                strVoucherXml = strVoucherXml + "<NAME>" + dr1["BillNo"].ToString() + "</NAME>";
+                                strVoucherXml = strVoucherXml + "<BILLTYPE>Agst Ref</BILLTYPE>";
+                                strVoucherXml = strVoucherXml + "<AMOUNT>" + Convert.ToDouble(dr1["ReceivedAmount"]).ToString("#########.00") + "</AMOUNT>";
+                                strVoucherXml = strVoucherXml + "</BILLALLOCATIONS.LIST>";
                             }
                         }
-                        engine = engine + "</ALLLEDGERENTRIES.LIST>";
+                        strVoucherXml = strVoucherXml + "</ALLLEDGERENTRIES.LIST>";
 
 
-                        engine = engine + "<ALLLEDGERENTRIES.LIST>";
-                        engine = engine + "<LEDGERNAME>" + clsMainClass.Funapos(clsMainClass.Funquot(clsMainClass.Funamp(dr["DrLedger"].ToString()))) + "</LEDGERNAME>";
-                        engine = engine + "<ISDEEMEDPOSITIVE>Yes</ISDEEMEDPOSITIVE>";
-                        engine = engine + "<LEDGERFROMITEM>No</LEDGERFROMITEM>";
-                        engine = engine + "<REMOVEZEROENTRIES>No</REMOVEZEROENTRIES>";
-                        engine = engine + "<ISPARTYLEDGER>Yes</ISPARTYLEDGER>";
-                        engine = engine + "<ISLASTDEEMEDPOSITIVE>Yes</ISLASTDEEMEDPOSITIVE>";
+                        strVoucherXml = strVoucherXml + "<ALLLEDGERENTRIES.LIST>";
+                        strVoucherXml = strVoucherXml + "<LEDGERNAME>" + clsMainClass.Funapos(clsMainClass.Funquot(clsMainClass.Funamp(dr["DrLedger"].ToString()))) + "</LEDGERNAME>";
+                        strVoucherXml = strVoucherXml + "<ISDEEMEDPOSITIVE>Yes</ISDEEMEDPOSITIVE>";
+                        strVoucherXml = strVoucherXml + "<LEDGERFROMITEM>No</LEDGERFROMITEM>";
+                        strVoucherXml = strVoucherXml + "<REMOVEZEROENTRIES>No</REMOVEZEROENTRIES>";
+                        strVoucherXml = strVoucherXml + "<ISPARTYLEDGER>Yes</ISPARTYLEDGER>";
+                        strVoucherXml = strVoucherXml + "<ISLASTDEEMEDPOSITIVE>Yes</ISLASTDEEMEDPOSITIVE>";
                         // The debit ledger takes DrAmount with a leading minus and is marked
                         // deemed positive, balancing the credit line above.
-                        engine = engine + "<AMOUNT>-" + Convert.ToDouble(dr["DrAmount"]).ToString("#########.00") + "</AMOUNT>";
+                        strVoucherXml = strVoucherXml + "<AMOUNT>-" + Convert.ToDouble(dr["DrAmount"]).ToString("#########.00") + "</AMOUNT>";
                         // Any ReceiptMode other than "Cash" gets a bank allocation. "Cheque" and
                         // "D.D." map to Cheque/DD, "OnLine" to e-Fund Transfer, and anything else
                         // to Others. These comparisons are case-sensitive.
                         if (dr["ReceiptMode"].ToString() != "Cash")
                         {
-                            engine = engine + "<BANKALLOCATIONS.LIST>";
-                            engine = engine + "<DATE>" + Convert.ToDateTime(dr["ReceiptDate"]).ToString("yyyyMMdd") + "</DATE>";
-                            engine = engine + "<INSTRUMENTDATE>" + Convert.ToDateTime(dr["ReceiptDate"]).ToString("yyyyMMdd") + "</INSTRUMENTDATE>";
+                            strVoucherXml = strVoucherXml + "<BANKALLOCATIONS.LIST>";
+                            strVoucherXml = strVoucherXml + "<DATE>" + Convert.ToDateTime(dr["ReceiptDate"]).ToString("yyyyMMdd") + "</DATE>";
+                            strVoucherXml = strVoucherXml + "<INSTRUMENTDATE>" + Convert.ToDateTime(dr["ReceiptDate"]).ToString("yyyyMMdd") + "</INSTRUMENTDATE>";
                             // The allocation name joins the voucher type name, the receipt number
                             // and the date. For example, a voucher name of "Receipt" and number 12
                             // give "Receipt-12-" followed by the yyyyMMdd date.
-                            engine = engine + "<NAME>" + clsMainClass.Funapos(clsMainClass.Funquot(clsMainClass.Funamp(clsMainClass.GstrTallyReceiptName))) + "-" + dr["ReceiptNo"].ToString() + "-" + Convert.ToDateTime(dr["ReceiptDate"]).ToString("yyyyMMdd") + "</NAME>";
+                            strVoucherXml = strVoucherXml + "<NAME>" + clsMainClass.Funapos(clsMainClass.Funquot(clsMainClass.Funamp(clsMainClass.GstrTallyReceiptName))) + "-" + dr["ReceiptNo"].ToString() + "-" + Convert.ToDateTime(dr["ReceiptDate"]).ToString("yyyyMMdd") + "</NAME>";
                             if (dr["ReceiptMode"].ToString() == "Cheque" || dr["ReceiptMode"].ToString() == "D.D.")
                             {
-                                engine = engine + "<TRANSACTIONTYPE>Cheque/DD</TRANSACTIONTYPE>";
+                                strVoucherXml = strVoucherXml + "<TRANSACTIONTYPE>Cheque/DD</TRANSACTIONTYPE>";
                             }
                             else if (dr["ReceiptMode"].ToString() == "OnLine")
                             {
-                                engine = engine + "<TRANSACTIONTYPE>e-Fund Transfer</TRANSACTIONTYPE>";
+                                strVoucherXml = strVoucherXml + "<TRANSACTIONTYPE>e-Fund Transfer</TRANSACTIONTYPE>";
                             }
                             else
                             {
-                                engine = engine + "<TRANSACTIONTYPE>Others</TRANSACTIONTYPE>";
+                                strVoucherXml = strVoucherXml + "<TRANSACTIONTYPE>Others</TRANSACTIONTYPE>";
                             }
-                            engine = engine + "<BANKNAME>" + clsMainClass.Funapos(clsMainClass.Funquot(clsMainClass.Funamp(dr["BankName"].ToString()))) + "</BANKNAME>";
-                            engine = engine + "<PAYMENTFAVOURING>" + clsMainClass.Funapos(clsMainClass.Funquot(clsMainClass.Funamp(dr["CrLedger"].ToString()))) + "</PAYMENTFAVOURING>";
-                            engine = engine + "<PAYMENTMODE>Transacted</PAYMENTMODE>";
-                            engine = engine + "<BANKPARTYNAME>" + clsMainClass.Funapos(clsMainClass.Funquot(clsMainClass.Funamp(dr["CrLedger"].ToString()))) + "</BANKPARTYNAME>";
+                            strVoucherXml = strVoucherXml + "<BANKNAME>" + clsMainClass.Funapos(clsMainClass.Funquot(clsMainClass.Funamp(dr["BankName"].ToString()))) + "</BANKNAME>";
+                            strVoucherXml = strVoucherXml + "<PAYMENTFAVOURING>" + clsMainClass.Funapos(clsMainClass.Funquot(clsMainClass.Funamp(dr["CrLedger"].ToString()))) + "</PAYMENTFAVOURING>";
+                            strVoucherXml = strVoucherXml + "<PAYMENTMODE>Transacted</PAYMENTMODE>";
+                            strVoucherXml = strVoucherXml + "<BANKPARTYNAME>" + clsMainClass.Funapos(clsMainClass.Funquot(clsMainClass.Funamp(dr["CrLedger"].ToString()))) + "</BANKPARTYNAME>";
                             // The bank allocation amount is taken from CrAmount and written
                             // negative.
-                            engine = engine + "<AMOUNT>-" + Convert.ToDouble(dr["CrAmount"]).ToString("#########.00") + "</AMOUNT>";
-                            engine = engine + "</BANKALLOCATIONS.LIST>";
+                            strVoucherXml = strVoucherXml + "<AMOUNT>-" + Convert.ToDouble(dr["CrAmount"]).ToString("#########.00") + "</AMOUNT>";
+                            strVoucherXml = strVoucherXml + "</BANKALLOCATIONS.LIST>";
                         }
-                        engine = engine + "</ALLLEDGERENTRIES.LIST>";
+                        strVoucherXml = strVoucherXml + "</ALLLEDGERENTRIES.LIST>";
 
 
 
-                        engine = engine + "</VOUCHER>";
-                        engine = engine + "</TALLYMESSAGE>";
-                        engine = engine + "</REQUESTDATA>";
-                        engine = engine + "</IMPORTDATA>";
-                        engine = engine + "</BODY>";
-                        engine = engine + "</ENVELOPE>";
+                        strVoucherXml = strVoucherXml + "</VOUCHER>";
+                        strVoucherXml = strVoucherXml + "</TALLYMESSAGE>";
+                        strVoucherXml = strVoucherXml + "</REQUESTDATA>";
+                        strVoucherXml = strVoucherXml + "</IMPORTDATA>";
+                        strVoucherXml = strVoucherXml + "</BODY>";
+                        strVoucherXml = strVoucherXml + "</ENVELOPE>";
 
 
                         // A new request is created for each voucher because an HttpWebRequest can
@@ -328,7 +328,7 @@ namespace EasyInvoice
                         request.ContentType = "application/xml";
                         request.Accept = "application/xml";
 
-                        Byte[] arrData = System.Text.Encoding.UTF8.GetBytes(engine);
+                        Byte[] arrData = System.Text.Encoding.UTF8.GetBytes(strVoucherXml);
                         // ContentLength must be the UTF-8 byte count, not the string length,
                         // because non-ASCII characters in names take more than one byte each.
                         request.ContentLength = arrData.Length;
@@ -346,7 +346,7 @@ namespace EasyInvoice
                         string[] res = sr.ReadToEnd().Split('\n');
                         sr.Close();
 
-                        int iTemp = 0, iTemp1 = 0;
+                        int iErrorsLine = 0, iLineErrorLine = 0;
 
                         // The reply is split on '\n' and scanned line by line, so this parsing
                         // depends on each tag arriving on its own line. When a tag occurs on
@@ -355,11 +355,11 @@ namespace EasyInvoice
                         {
                             if (res[i].Contains("<LINEERROR>"))
                             {
-                                iTemp1 = i;
+                                iLineErrorLine = i;
                             }
                             if (res[i].Contains("<ERRORS>"))
                             {
-                                iTemp = i;
+                                iErrorsLine = i;
                             }
                         }
 
@@ -368,11 +368,11 @@ namespace EasyInvoice
                         // "<ERRORS>1</ERRORS>" of 18 characters yields Substring(8, 1) = "1".
                         // Convert.ToInt16 throws if that text is not a number in short range, and
                         // the outer catch then ends the whole run.
-                        int NoOfErrors = Convert.ToInt16(res[iTemp].Trim().Substring(8, res[iTemp].Trim().Length - 17));
-                        string LineErrors = clsMainClass.ReplaceFunapos(res[iTemp1]);
-                        // iTemp1 stays 0 when no LINEERROR line is found. A positive count with no
+                        int NoOfErrors = Convert.ToInt16(res[iErrorsLine].Trim().Substring(8, res[iErrorsLine].Trim().Length - 17));
+                        string LineErrors = clsMainClass.ReplaceFunapos(res[iLineErrorLine]);
+                        // iLineErrorLine stays 0 when no LINEERROR line is found. A positive count with no
                         // line message therefore writes nothing to the log.
-                        if (NoOfErrors > 0 && iTemp1 > 0)
+                        if (NoOfErrors > 0 && iLineErrorLine > 0)
                         {
                             if (HaveLineErrors == false)
                             {
@@ -502,58 +502,58 @@ namespace EasyInvoice
                         {
                             retry = false;
 
-                            string engine = "<ENVELOPE>";
-                            engine = engine + "<HEADER>";
-                            engine = engine + "<TALLYREQUEST>Import Data</TALLYREQUEST>";
-                            engine = engine + "</HEADER>";
-                            engine = engine + "<BODY>";
-                            engine = engine + "<IMPORTDATA>";
-                            engine = engine + "<REQUESTDESC>";
-                            engine = engine + "<REPORTNAME>Vouchers</REPORTNAME>";
-                            engine = engine + "</REQUESTDESC>";
-                            engine = engine + "<REQUESTDATA>";
-                            engine = engine + "<TALLYMESSAGE>";
+                            string strVoucherXml = "<ENVELOPE>";
+                            strVoucherXml = strVoucherXml + "<HEADER>";
+                            strVoucherXml = strVoucherXml + "<TALLYREQUEST>Import Data</TALLYREQUEST>";
+                            strVoucherXml = strVoucherXml + "</HEADER>";
+                            strVoucherXml = strVoucherXml + "<BODY>";
+                            strVoucherXml = strVoucherXml + "<IMPORTDATA>";
+                            strVoucherXml = strVoucherXml + "<REQUESTDESC>";
+                            strVoucherXml = strVoucherXml + "<REPORTNAME>Vouchers</REPORTNAME>";
+                            strVoucherXml = strVoucherXml + "</REQUESTDESC>";
+                            strVoucherXml = strVoucherXml + "<REQUESTDATA>";
+                            strVoucherXml = strVoucherXml + "<TALLYMESSAGE>";
 
-                            engine = engine + "<VOUCHER VCHTYPE='Invoice' ACTION='Create'>";
-                            engine = engine + "<DATE>" + Convert.ToDateTime(dr["EntryDate"]).ToString("yyyyMMdd") + "</DATE>";
-                            engine = engine + "<STATENAME>" + clsMainClass.Funapos(clsMainClass.Funquot(clsMainClass.Funamp(dr["ShipStateName"].ToString()))) + "</STATENAME>";
-                            engine = engine + "<PARTYGSTIN>" + dr["GSTINNo"].ToString() + "</PARTYGSTIN>";
-                            engine = engine + "<PARTYNAME>" + clsMainClass.Funapos(clsMainClass.Funquot(clsMainClass.Funamp(dr["PartyName"].ToString()))) + "</PARTYNAME>";
-                            engine = engine + "<VOUCHERTYPENAME>Invoice</VOUCHERTYPENAME>";
-                            engine = engine + "<REFERENCE>" + dr["EntryNo"].ToString() + "</REFERENCE>";
-                            engine = engine + "<VOUCHERNUMBER>" + dr["EntryNo"].ToString() + "</VOUCHERNUMBER>";
-                            engine = engine + "<PARTYLEDGERNAME>" + clsMainClass.Funapos(clsMainClass.Funquot(clsMainClass.Funamp(dr["PartyName"].ToString()))) + "</PARTYLEDGERNAME>";
-                            engine = engine + "<EFFECTIVEDATE>" + Convert.ToDateTime(dr["EntryDate"]).ToString("yyyyMMdd") + "</EFFECTIVEDATE>";
-                            engine = engine + "<ISINVOICE>No</ISINVOICE>";
+                            strVoucherXml = strVoucherXml + "<VOUCHER VCHTYPE='Invoice' ACTION='Create'>";
+                            strVoucherXml = strVoucherXml + "<DATE>" + Convert.ToDateTime(dr["EntryDate"]).ToString("yyyyMMdd") + "</DATE>";
+                            strVoucherXml = strVoucherXml + "<STATENAME>" + clsMainClass.Funapos(clsMainClass.Funquot(clsMainClass.Funamp(dr["ShipStateName"].ToString()))) + "</STATENAME>";
+                            strVoucherXml = strVoucherXml + "<PARTYGSTIN>" + dr["GSTINNo"].ToString() + "</PARTYGSTIN>";
+                            strVoucherXml = strVoucherXml + "<PARTYNAME>" + clsMainClass.Funapos(clsMainClass.Funquot(clsMainClass.Funamp(dr["PartyName"].ToString()))) + "</PARTYNAME>";
+                            strVoucherXml = strVoucherXml + "<VOUCHERTYPENAME>Invoice</VOUCHERTYPENAME>";
+                            strVoucherXml = strVoucherXml + "<REFERENCE>" + dr["EntryNo"].ToString() + "</REFERENCE>";
+                            strVoucherXml = strVoucherXml + "<VOUCHERNUMBER>" + dr["EntryNo"].ToString() + "</VOUCHERNUMBER>";
+                            strVoucherXml = strVoucherXml + "<PARTYLEDGERNAME>" + clsMainClass.Funapos(clsMainClass.Funquot(clsMainClass.Funamp(dr["PartyName"].ToString()))) + "</PARTYLEDGERNAME>";
+                            strVoucherXml = strVoucherXml + "<EFFECTIVEDATE>" + Convert.ToDateTime(dr["EntryDate"]).ToString("yyyyMMdd") + "</EFFECTIVEDATE>";
+                            strVoucherXml = strVoucherXml + "<ISINVOICE>No</ISINVOICE>";
 
                             // HASDISCOUNTS and the per-item DISCOUNT are written only when
                             // GbShowDiscountColumn is set.
                             if (clsMainClass.GbShowDiscountColumn)
                             {
-                                engine = engine + "<HASDISCOUNTS>Yes</HASDISCOUNTS>";
+                                strVoucherXml = strVoucherXml + "<HASDISCOUNTS>Yes</HASDISCOUNTS>";
                             }
 
-                            engine = engine + "<ALLLEDGERENTRIES.LIST>";
-                            engine = engine + "<LEDGERNAME>" + clsMainClass.Funapos(clsMainClass.Funquot(clsMainClass.Funamp(dr["PartyName"].ToString()))) + "</LEDGERNAME>";
-                            engine = engine + "<ISDEEMEDPOSITIVE>YES</ISDEEMEDPOSITIVE>";
-                            engine = engine + "<LEDGERFROMITEM>No</LEDGERFROMITEM>";
-                            engine = engine + "<REMOVEZEROENTRIES>No</REMOVEZEROENTRIES>";
-                            engine = engine + "<ISPARTYLEDGER>Yes</ISPARTYLEDGER>";
+                            strVoucherXml = strVoucherXml + "<ALLLEDGERENTRIES.LIST>";
+                            strVoucherXml = strVoucherXml + "<LEDGERNAME>" + clsMainClass.Funapos(clsMainClass.Funquot(clsMainClass.Funamp(dr["PartyName"].ToString()))) + "</LEDGERNAME>";
+                            strVoucherXml = strVoucherXml + "<ISDEEMEDPOSITIVE>YES</ISDEEMEDPOSITIVE>";
+                            strVoucherXml = strVoucherXml + "<LEDGERFROMITEM>No</LEDGERFROMITEM>";
+                            strVoucherXml = strVoucherXml + "<REMOVEZEROENTRIES>No</REMOVEZEROENTRIES>";
+                            strVoucherXml = strVoucherXml + "<ISPARTYLEDGER>Yes</ISPARTYLEDGER>";
                             // The party line is the debit side. It is marked deemed positive and
                             // its amount gets a leading minus, while sales, tax, charge and
                             // round-off lines carry positive credit amounts. The "#########.00"
                             // format prints no leading zero, so 0.5 becomes ".50".
-                            engine = engine + "<AMOUNT>-" + Convert.ToDouble(dr["NetAmount"]).ToString("#########.00") + "</AMOUNT>";
+                            strVoucherXml = strVoucherXml + "<AMOUNT>-" + Convert.ToDouble(dr["NetAmount"]).ToString("#########.00") + "</AMOUNT>";
 
-                            engine = engine + "<BILLALLOCATIONS.LIST>";
-                            engine = engine + "<NAME>" + dr["EntryNo"].ToString() + "</NAME>";
+                            strVoucherXml = strVoucherXml + "<BILLALLOCATIONS.LIST>";
+                            strVoucherXml = strVoucherXml + "<NAME>" + dr["EntryNo"].ToString() + "</NAME>";
                             // Each invoice opens a new bill reference named after its EntryNo, for
                             // the full NetAmount.
-                            engine = engine + "<BILLTYPE>New Ref</BILLTYPE>";
-                            engine = engine + "<AMOUNT>-" + Convert.ToDouble(dr["NetAmount"]).ToString("#########.00") + "</AMOUNT>";
-                            engine = engine + "</BILLALLOCATIONS.LIST>";
+                            strVoucherXml = strVoucherXml + "<BILLTYPE>New Ref</BILLTYPE>";
+                            strVoucherXml = strVoucherXml + "<AMOUNT>-" + Convert.ToDouble(dr["NetAmount"]).ToString("#########.00") + "</AMOUNT>";
+                            strVoucherXml = strVoucherXml + "</BILLALLOCATIONS.LIST>";
 
-                            engine = engine + "</ALLLEDGERENTRIES.LIST>";
+                            strVoucherXml = strVoucherXml + "</ALLLEDGERENTRIES.LIST>";
 
                             //----------------------Tax Details---------------------------//
 
@@ -568,12 +568,12 @@ namespace EasyInvoice
 
                             while (dr2.Read())
                             {
-                                engine = engine + "<ALLLEDGERENTRIES.LIST>";
+                                strVoucherXml = strVoucherXml + "<ALLLEDGERENTRIES.LIST>";
                                 // TaxPresent is compared as text here, so only a value that reads
                                 // exactly "0" maps to "Sales Exempt".
                                 if (dr2["TaxPresent"].ToString() == "0")
                                 {
-                                    engine = engine + "<LEDGERNAME>Sales Exempt</LEDGERNAME>";
+                                    strVoucherXml = strVoucherXml + "<LEDGERNAME>Sales Exempt</LEDGERNAME>";
                                 }
                                 else
                                 {
@@ -585,18 +585,18 @@ namespace EasyInvoice
                                         // "Sales IGST@18%". These names must match sales ledgers
                                         // already present in the accounting company; a missing one
                                         // is only logged.
-                                        engine = engine + "<LEDGERNAME>Sales GST@" + (Convert.ToDouble(dr2["TaxPresent"].ToString()) * 2).ToString() + "%</LEDGERNAME>";
+                                        strVoucherXml = strVoucherXml + "<LEDGERNAME>Sales GST@" + (Convert.ToDouble(dr2["TaxPresent"].ToString()) * 2).ToString() + "%</LEDGERNAME>";
                                     }
                                     else
                                     {
-                                        engine = engine + "<LEDGERNAME>Sales IGST@" + dr2["TaxPresent"].ToString() + "%</LEDGERNAME>";
+                                        strVoucherXml = strVoucherXml + "<LEDGERNAME>Sales IGST@" + dr2["TaxPresent"].ToString() + "%</LEDGERNAME>";
                                     }
                                 }
-                                engine = engine + "<ISDEEMEDPOSITIVE>No</ISDEEMEDPOSITIVE>";
-                                engine = engine + "<LEDGERFROMITEM>No</LEDGERFROMITEM>";
-                                engine = engine + "<REMOVEZEROENTRIES>No</REMOVEZEROENTRIES>";
-                                engine = engine + "<ISPARTYLEDGER>No</ISPARTYLEDGER>";
-                                engine = engine + "<AMOUNT>" + Convert.ToDouble(dr2["SalesAmount"]).ToString("#########.00") + "</AMOUNT>";
+                                strVoucherXml = strVoucherXml + "<ISDEEMEDPOSITIVE>No</ISDEEMEDPOSITIVE>";
+                                strVoucherXml = strVoucherXml + "<LEDGERFROMITEM>No</LEDGERFROMITEM>";
+                                strVoucherXml = strVoucherXml + "<REMOVEZEROENTRIES>No</REMOVEZEROENTRIES>";
+                                strVoucherXml = strVoucherXml + "<ISPARTYLEDGER>No</ISPARTYLEDGER>";
+                                strVoucherXml = strVoucherXml + "<AMOUNT>" + Convert.ToDouble(dr2["SalesAmount"]).ToString("#########.00") + "</AMOUNT>";
 
                                 //Item Details
                                 OdbcCommand cmd1 = clsMainClass.Gcon.CreateCommand();
@@ -605,27 +605,27 @@ namespace EasyInvoice
 
                                 while (dr1.Read())
                                 {
-                                    engine = engine + "<INVENTORYALLOCATIONS.LIST>";
-                                    engine = engine + "<STOCKITEMNAME>" + clsMainClass.Funapos(clsMainClass.Funquot(clsMainClass.Funamp(dr1["ItemName"].ToString()))) + "</STOCKITEMNAME>";
-                                    engine = engine + "<ISDEEMEDPOSITIVE>No</ISDEEMEDPOSITIVE>";
-                                    engine = engine + "<ISLASTDEEMEDPOSITIVE>No</ISLASTDEEMEDPOSITIVE>";
-                                    engine = engine + "<ISAUTONEGATE>No</ISAUTONEGATE>";
-                                    engine = engine + "<ISCUSTOMSCLEARANCE>No</ISCUSTOMSCLEARANCE>";
-                                    engine = engine + "<ISTRACKCOMPONENT>No</ISTRACKCOMPONENT>";
-                                    engine = engine + "<ISTRACKPRODUCTION>No</ISTRACKPRODUCTION>";
-                                    engine = engine + "<ISPRIMARYITEM>No</ISPRIMARYITEM>";
-                                    engine = engine + "<ISSCRAP>No</ISSCRAP>";
+                                    strVoucherXml = strVoucherXml + "<INVENTORYALLOCATIONS.LIST>";
+                                    strVoucherXml = strVoucherXml + "<STOCKITEMNAME>" + clsMainClass.Funapos(clsMainClass.Funquot(clsMainClass.Funamp(dr1["ItemName"].ToString()))) + "</STOCKITEMNAME>";
+                                    strVoucherXml = strVoucherXml + "<ISDEEMEDPOSITIVE>No</ISDEEMEDPOSITIVE>";
+                                    strVoucherXml = strVoucherXml + "<ISLASTDEEMEDPOSITIVE>No</ISLASTDEEMEDPOSITIVE>";
+                                    strVoucherXml = strVoucherXml + "<ISAUTONEGATE>No</ISAUTONEGATE>";
+                                    strVoucherXml = strVoucherXml + "<ISCUSTOMSCLEARANCE>No</ISCUSTOMSCLEARANCE>";
+                                    strVoucherXml = strVoucherXml + "<ISTRACKCOMPONENT>No</ISTRACKCOMPONENT>";
+                                    strVoucherXml = strVoucherXml + "<ISTRACKPRODUCTION>No</ISTRACKPRODUCTION>";
+                                    strVoucherXml = strVoucherXml + "<ISPRIMARYITEM>No</ISPRIMARYITEM>";
+                                    strVoucherXml = strVoucherXml + "<ISSCRAP>No</ISSCRAP>";
 
                                     // RATE is written only for tax-exclusive pricing, as price "/"
                                     // unit, e.g. "250.00/Nos".
                                     if (!clsMainClass.GbInclusiveSalesTax)
                                     {
-                                        engine = engine + "<RATE>" + Convert.ToDouble(dr1["Rate"]).ToString("############.00") + "/" + clsMainClass.Funapos(clsMainClass.Funquot(clsMainClass.Funamp(dr1["UnitName"].ToString()))) + "</RATE>";
+                                        strVoucherXml = strVoucherXml + "<RATE>" + Convert.ToDouble(dr1["Rate"]).ToString("############.00") + "/" + clsMainClass.Funapos(clsMainClass.Funquot(clsMainClass.Funamp(dr1["UnitName"].ToString()))) + "</RATE>";
                                     }
 
                                     if (clsMainClass.GbShowDiscountColumn)
                                     {
-                                        engine = engine + "<DISCOUNT>" + Convert.ToDouble(dr1["DiscPresent"]).ToString("############.00") + "</DISCOUNT>";
+                                        strVoucherXml = strVoucherXml + "<DISCOUNT>" + Convert.ToDouble(dr1["DiscPresent"]).ToString("############.00") + "</DISCOUNT>";
                                     }
 
                                     if (clsMainClass.GbInclusiveSalesTax)
@@ -633,38 +633,38 @@ namespace EasyInvoice
                                         // With tax-inclusive pricing the stored ItemAmount
                                         // includes tax, so the three tax heads are taken off. For
                                         // example, 1180 - (90 + 0 + 90) gives 1000.00.
-                                        engine = engine + "<AMOUNT>" + ((Convert.ToDouble(dr1["ItemAmount"])) - (Convert.ToDouble(dr1["SGSTAmount"]) + Convert.ToDouble(dr1["IGSTAmount"]) + Convert.ToDouble(dr1["CGSTAmount"]))).ToString("#########.00") + "</AMOUNT>";
+                                        strVoucherXml = strVoucherXml + "<AMOUNT>" + ((Convert.ToDouble(dr1["ItemAmount"])) - (Convert.ToDouble(dr1["SGSTAmount"]) + Convert.ToDouble(dr1["IGSTAmount"]) + Convert.ToDouble(dr1["CGSTAmount"]))).ToString("#########.00") + "</AMOUNT>";
 
                                     }
                                     else
                                     {
-                                        engine = engine + "<AMOUNT>" + (Convert.ToDouble(dr1["ItemAmount"])).ToString("#########.00") + "</AMOUNT>";
+                                        strVoucherXml = strVoucherXml + "<AMOUNT>" + (Convert.ToDouble(dr1["ItemAmount"])).ToString("#########.00") + "</AMOUNT>";
                                     }
 
-                                    engine = engine + "<ACTUALQTY>" + dr1["Qty"].ToString() + " " + clsMainClass.Funapos(clsMainClass.Funquot(clsMainClass.Funamp(dr1["UnitName"].ToString()))) + "</ACTUALQTY>";
-                                    engine = engine + "<BILLEDQTY>" + dr1["Qty"].ToString() + " " + clsMainClass.Funapos(clsMainClass.Funquot(clsMainClass.Funamp(dr1["UnitName"].ToString()))) + "</BILLEDQTY>";
-                                    engine = engine + "<BATCHALLOCATIONS.LIST>";
-                                    engine = engine + "<GODOWNNAME>Main Location</GODOWNNAME>";
-                                    engine = engine + "<BATCHNAME>Primary Batch</BATCHNAME>";
-                                    engine = engine + "<DYNAMICCSTISCLEARED>No</DYNAMICCSTISCLEARED>";
+                                    strVoucherXml = strVoucherXml + "<ACTUALQTY>" + dr1["Qty"].ToString() + " " + clsMainClass.Funapos(clsMainClass.Funquot(clsMainClass.Funamp(dr1["UnitName"].ToString()))) + "</ACTUALQTY>";
+                                    strVoucherXml = strVoucherXml + "<BILLEDQTY>" + dr1["Qty"].ToString() + " " + clsMainClass.Funapos(clsMainClass.Funquot(clsMainClass.Funamp(dr1["UnitName"].ToString()))) + "</BILLEDQTY>";
+                                    strVoucherXml = strVoucherXml + "<BATCHALLOCATIONS.LIST>";
+                                    strVoucherXml = strVoucherXml + "<GODOWNNAME>Main Location</GODOWNNAME>";
+                                    strVoucherXml = strVoucherXml + "<BATCHNAME>Primary Batch</BATCHNAME>";
+                                    strVoucherXml = strVoucherXml + "<DYNAMICCSTISCLEARED>No</DYNAMICCSTISCLEARED>";
 
                                     // The batch amount repeats the inventory amount under the same
                                     // inclusive-tax rule; the two must stay in step.
                                     if (clsMainClass.GbInclusiveSalesTax)
                                     {
-                                        engine = engine + "<AMOUNT>" + ((Convert.ToDouble(dr1["ItemAmount"])) - (Convert.ToDouble(dr1["SGSTAmount"]) + Convert.ToDouble(dr1["IGSTAmount"]) + Convert.ToDouble(dr1["CGSTAmount"]))).ToString("#########.00") + "</AMOUNT>";
+                                        strVoucherXml = strVoucherXml + "<AMOUNT>" + ((Convert.ToDouble(dr1["ItemAmount"])) - (Convert.ToDouble(dr1["SGSTAmount"]) + Convert.ToDouble(dr1["IGSTAmount"]) + Convert.ToDouble(dr1["CGSTAmount"]))).ToString("#########.00") + "</AMOUNT>";
                                     }
                                     else
                                     {
-                                        engine = engine + "<AMOUNT>" + (Convert.ToDouble(dr1["ItemAmount"])).ToString("#########.00") + "</AMOUNT>";
+                                        strVoucherXml = strVoucherXml + "<AMOUNT>" + (Convert.ToDouble(dr1["ItemAmount"])).ToString("#########.00") + "</AMOUNT>";
                                     }
 
-                                    engine = engine + "<ACTUALQTY>" + dr1["Qty"].ToString() + " " + clsMainClass.Funapos(clsMainClass.Funquot(clsMainClass.Funamp(dr1["UnitName"].ToString()))) + "</ACTUALQTY>";
-                                    engine = engine + "<BILLEDQTY>" + dr1["Qty"].ToString() + " " + clsMainClass.Funapos(clsMainClass.Funquot(clsMainClass.Funamp(dr1["UnitName"].ToString()))) + "</BILLEDQTY>";
-                                    engine = engine + "</BATCHALLOCATIONS.LIST>";
-                                    engine = engine + "</INVENTORYALLOCATIONS.LIST>";
+                                    strVoucherXml = strVoucherXml + "<ACTUALQTY>" + dr1["Qty"].ToString() + " " + clsMainClass.Funapos(clsMainClass.Funquot(clsMainClass.Funamp(dr1["UnitName"].ToString()))) + "</ACTUALQTY>";
+                                    strVoucherXml = strVoucherXml + "<BILLEDQTY>" + dr1["Qty"].ToString() + " " + clsMainClass.Funapos(clsMainClass.Funquot(clsMainClass.Funamp(dr1["UnitName"].ToString()))) + "</BILLEDQTY>";
+                                    strVoucherXml = strVoucherXml + "</BATCHALLOCATIONS.LIST>";
+                                    strVoucherXml = strVoucherXml + "</INVENTORYALLOCATIONS.LIST>";
                                 }
-                                engine = engine + "</ALLLEDGERENTRIES.LIST>";
+                                strVoucherXml = strVoucherXml + "</ALLLEDGERENTRIES.LIST>";
                                 //Gst Details
 
                                 if (Convert.ToDouble(dr2["TaxPresent"].ToString()) > 0)
@@ -680,14 +680,14 @@ namespace EasyInvoice
                                     {
                                         if (Convert.ToDouble(dr3["TaxPresent"].ToString()) != 0)
                                         {
-                                            engine = engine + "<ALLLEDGERENTRIES.LIST>";
-                                            engine = engine + "<LEDGERNAME>" + clsMainClass.Funapos(clsMainClass.Funquot(clsMainClass.Funamp(dr3["TaxType"].ToString() + " Output@" + dr3["TaxPresent"].ToString()))) + "%</LEDGERNAME>";
-                                            engine = engine + "<ISDEEMEDPOSITIVE>No</ISDEEMEDPOSITIVE>";
-                                            engine = engine + "<LEDGERFROMITEM>No</LEDGERFROMITEM>";
-                                            engine = engine + "<REMOVEZEROENTRIES>No</REMOVEZEROENTRIES>";
-                                            engine = engine + "<ISPARTYLEDGER>No</ISPARTYLEDGER>";
-                                            engine = engine + "<AMOUNT>" + Convert.ToDouble(dr3["TaxAmount"]).ToString("#########.00") + "</AMOUNT>";
-                                            engine = engine + "</ALLLEDGERENTRIES.LIST>";
+                                            strVoucherXml = strVoucherXml + "<ALLLEDGERENTRIES.LIST>";
+                                            strVoucherXml = strVoucherXml + "<LEDGERNAME>" + clsMainClass.Funapos(clsMainClass.Funquot(clsMainClass.Funamp(dr3["TaxType"].ToString() + " Output@" + dr3["TaxPresent"].ToString()))) + "%</LEDGERNAME>";
+                                            strVoucherXml = strVoucherXml + "<ISDEEMEDPOSITIVE>No</ISDEEMEDPOSITIVE>";
+                                            strVoucherXml = strVoucherXml + "<LEDGERFROMITEM>No</LEDGERFROMITEM>";
+                                            strVoucherXml = strVoucherXml + "<REMOVEZEROENTRIES>No</REMOVEZEROENTRIES>";
+                                            strVoucherXml = strVoucherXml + "<ISPARTYLEDGER>No</ISPARTYLEDGER>";
+                                            strVoucherXml = strVoucherXml + "<AMOUNT>" + Convert.ToDouble(dr3["TaxAmount"]).ToString("#########.00") + "</AMOUNT>";
+                                            strVoucherXml = strVoucherXml + "</ALLLEDGERENTRIES.LIST>";
                                         }
                                     }
                                 }
@@ -703,72 +703,72 @@ namespace EasyInvoice
                                 // as "-25.00".
                                 if (Convert.ToDouble(dr4["Amount"]) != 0)
                                 {
-                                    engine = engine + "<ALLLEDGERENTRIES.LIST>";
-                                    engine = engine + "<LEDGERNAME>" + clsMainClass.Funapos(clsMainClass.Funquot(clsMainClass.Funamp(dr4["ChargesName"].ToString()))) + "</LEDGERNAME>";
+                                    strVoucherXml = strVoucherXml + "<ALLLEDGERENTRIES.LIST>";
+                                    strVoucherXml = strVoucherXml + "<LEDGERNAME>" + clsMainClass.Funapos(clsMainClass.Funquot(clsMainClass.Funamp(dr4["ChargesName"].ToString()))) + "</LEDGERNAME>";
                                     if (Convert.ToDouble(dr4["Amount"]) > 0)
                                     {
-                                        engine = engine + "<ISDEEMEDPOSITIVE>No</ISDEEMEDPOSITIVE>";
+                                        strVoucherXml = strVoucherXml + "<ISDEEMEDPOSITIVE>No</ISDEEMEDPOSITIVE>";
                                     }
                                     else
                                     {
-                                        engine = engine + "<ISDEEMEDPOSITIVE>Yes</ISDEEMEDPOSITIVE>";
+                                        strVoucherXml = strVoucherXml + "<ISDEEMEDPOSITIVE>Yes</ISDEEMEDPOSITIVE>";
                                     }
-                                    engine = engine + "<LEDGERFROMITEM>No</LEDGERFROMITEM>";
-                                    engine = engine + "<REMOVEZEROENTRIES>No</REMOVEZEROENTRIES>";
-                                    engine = engine + "<ISPARTYLEDGER>No</ISPARTYLEDGER>";
+                                    strVoucherXml = strVoucherXml + "<LEDGERFROMITEM>No</LEDGERFROMITEM>";
+                                    strVoucherXml = strVoucherXml + "<REMOVEZEROENTRIES>No</REMOVEZEROENTRIES>";
+                                    strVoucherXml = strVoucherXml + "<ISPARTYLEDGER>No</ISPARTYLEDGER>";
 
                                     if (Convert.ToDouble(dr4["Amount"]) > 0)
                                     {
-                                        engine = engine + "<AMOUNT>" + Convert.ToDouble(dr4["Amount"]).ToString("#########.00") + "</AMOUNT>";
+                                        strVoucherXml = strVoucherXml + "<AMOUNT>" + Convert.ToDouble(dr4["Amount"]).ToString("#########.00") + "</AMOUNT>";
                                     }
                                     else
                                     {
-                                        engine = engine + "<AMOUNT>" + Convert.ToDouble(dr4["Amount"]).ToString("#########.00") + "</AMOUNT>";
+                                        strVoucherXml = strVoucherXml + "<AMOUNT>" + Convert.ToDouble(dr4["Amount"]).ToString("#########.00") + "</AMOUNT>";
                                     }
-                                    engine = engine + "</ALLLEDGERENTRIES.LIST>";
+                                    strVoucherXml = strVoucherXml + "</ALLLEDGERENTRIES.LIST>";
                                 }
                             }
                             //----------------------Round Off---------------------------//
                             if (Convert.ToDouble(dr["RoundOff"]) != 0)
                             {
-                                engine = engine + "<ALLLEDGERENTRIES.LIST>";
-                                engine = engine + "<LEDGERNAME>" + clsMainClass.Funapos(clsMainClass.Funquot(clsMainClass.Funamp("Roundoff"))) + "</LEDGERNAME>";
+                                strVoucherXml = strVoucherXml + "<ALLLEDGERENTRIES.LIST>";
+                                strVoucherXml = strVoucherXml + "<LEDGERNAME>" + clsMainClass.Funapos(clsMainClass.Funquot(clsMainClass.Funamp("Roundoff"))) + "</LEDGERNAME>";
                                 if (Convert.ToDouble(dr["RoundOff"]) > 0)
                                 {
-                                    engine = engine + "<ISDEEMEDPOSITIVE>No</ISDEEMEDPOSITIVE>";
+                                    strVoucherXml = strVoucherXml + "<ISDEEMEDPOSITIVE>No</ISDEEMEDPOSITIVE>";
                                 }
                                 else
                                 {
-                                    engine = engine + "<ISDEEMEDPOSITIVE>Yes</ISDEEMEDPOSITIVE>";
+                                    strVoucherXml = strVoucherXml + "<ISDEEMEDPOSITIVE>Yes</ISDEEMEDPOSITIVE>";
                                 }
-                                engine = engine + "<LEDGERFROMITEM>No</LEDGERFROMITEM>";
-                                engine = engine + "<REMOVEZEROENTRIES>No</REMOVEZEROENTRIES>";
-                                engine = engine + "<ISPARTYLEDGER>No</ISPARTYLEDGER>";
+                                strVoucherXml = strVoucherXml + "<LEDGERFROMITEM>No</LEDGERFROMITEM>";
+                                strVoucherXml = strVoucherXml + "<REMOVEZEROENTRIES>No</REMOVEZEROENTRIES>";
+                                strVoucherXml = strVoucherXml + "<ISPARTYLEDGER>No</ISPARTYLEDGER>";
 
                                 if (Convert.ToDouble(dr["RoundOff"]) > 0)
                                 {
-                                    engine = engine + "<AMOUNT>" + Convert.ToDouble(dr["RoundOff"]).ToString("#########.00") + "</AMOUNT>";
+                                    strVoucherXml = strVoucherXml + "<AMOUNT>" + Convert.ToDouble(dr["RoundOff"]).ToString("#########.00") + "</AMOUNT>";
                                 }
                                 else
                                 {
-                                    engine = engine + "<AMOUNT>" + Convert.ToDouble(dr["RoundOff"]).ToString("#########.00") + "</AMOUNT>";
+                                    strVoucherXml = strVoucherXml + "<AMOUNT>" + Convert.ToDouble(dr["RoundOff"]).ToString("#########.00") + "</AMOUNT>";
                                 }
-                                engine = engine + "</ALLLEDGERENTRIES.LIST>";
+                                strVoucherXml = strVoucherXml + "</ALLLEDGERENTRIES.LIST>";
                             }
 
-                            engine = engine + "</VOUCHER>";
-                            engine = engine + "</TALLYMESSAGE>";
-                            engine = engine + "</REQUESTDATA>";
-                            engine = engine + "</IMPORTDATA>";
-                            engine = engine + "</BODY>";
-                            engine = engine + "</ENVELOPE>";
+                            strVoucherXml = strVoucherXml + "</VOUCHER>";
+                            strVoucherXml = strVoucherXml + "</TALLYMESSAGE>";
+                            strVoucherXml = strVoucherXml + "</REQUESTDATA>";
+                            strVoucherXml = strVoucherXml + "</IMPORTDATA>";
+                            strVoucherXml = strVoucherXml + "</BODY>";
+                            strVoucherXml = strVoucherXml + "</ENVELOPE>";
 
                             request = (HttpWebRequest)WebRequest.Create("http://LocalHost:" + txtPortNo.Text);
                             request.Method = "POST";
                             request.ContentType = "application/xml";
                             request.Accept = "application/xml";
 
-                            Byte[] arrData = System.Text.Encoding.UTF8.GetBytes(engine);
+                            Byte[] arrData = System.Text.Encoding.UTF8.GetBytes(strVoucherXml);
                             request.ContentLength = arrData.Length;
 
                             using (Stream requestStream = request.GetRequestStream())
@@ -784,23 +784,23 @@ namespace EasyInvoice
                             string[] res = sr.ReadToEnd().Split('\n');
                             sr.Close();
 
-                            int iTemp = 0, iTemp1 = 0;
+                            int iErrorsLine = 0, iLineErrorLine = 0;
 
                             for (int i = 0; i < res.Length; i++)
                             {
                                 if (res[i].Contains("<LINEERROR>"))
                                 {
-                                    iTemp1 = i;
+                                    iLineErrorLine = i;
                                 }
                                 if (res[i].Contains("<ERRORS>"))
                                 {
-                                    iTemp = i;
+                                    iErrorsLine = i;
                                 }
                             }
 
-                            int NoOfErrors = Convert.ToInt16(res[iTemp].Trim().Substring(8, res[iTemp].Trim().Length - 17));
-                            string LineErrors = clsMainClass.ReplaceFunapos(res[iTemp1]);
-                            if (NoOfErrors > 0 && iTemp1 > 0)
+                            int NoOfErrors = Convert.ToInt16(res[iErrorsLine].Trim().Substring(8, res[iErrorsLine].Trim().Length - 17));
+                            string LineErrors = clsMainClass.ReplaceFunapos(res[iLineErrorLine]);
+                            if (NoOfErrors > 0 && iLineErrorLine > 0)
                             {
                                 // Only an exact "Ledger '<party>' does not exist!" message naming
                                 // this invoice's own party leads to automatic ledger creation. The
@@ -812,42 +812,42 @@ namespace EasyInvoice
                                 if (!partyCreated && LineErrors.Trim().Substring(11, LineErrors.Trim().Length - 23) == "Ledger '" + clsMainClass.Funapos(clsMainClass.Funquot(clsMainClass.Funamp(dr["PartyName"].ToString().Trim()))) + "' does not exist!")
                                 {
 
-                                    string engine1 = "<ENVELOPE>";
-                                    engine1 = engine1 + "<HEADER>";
-                                    engine1 = engine1 + "<TALLYREQUEST>Import Data</TALLYREQUEST>";
-                                    engine1 = engine1 + "</HEADER>";
-                                    engine1 = engine1 + "<BODY>";
-                                    engine1 = engine1 + "<IMPORTDATA>";
-                                    engine1 = engine1 + "<REQUESTDESC>";
-                                    engine1 = engine1 + "<REPORTNAME>All Masters</REPORTNAME>";
-                                    engine1 = engine1 + "<STATICVARIABLES>";
-                                    engine1 = engine1 + "<SVEXPORTFORMAT>$$SYSNAME:XML</SVEXPORTFORMAT>";
-                                    engine1 = engine1 + "</STATICVARIABLES>";
-                                    engine1 = engine1 + "</REQUESTDESC>";
-                                    engine1 = engine1 + "<REQUESTDATA>";
-                                    engine1 = engine1 + "<TALLYMESSAGE>";
+                                    string strMasterXml = "<ENVELOPE>";
+                                    strMasterXml = strMasterXml + "<HEADER>";
+                                    strMasterXml = strMasterXml + "<TALLYREQUEST>Import Data</TALLYREQUEST>";
+                                    strMasterXml = strMasterXml + "</HEADER>";
+                                    strMasterXml = strMasterXml + "<BODY>";
+                                    strMasterXml = strMasterXml + "<IMPORTDATA>";
+                                    strMasterXml = strMasterXml + "<REQUESTDESC>";
+                                    strMasterXml = strMasterXml + "<REPORTNAME>All Masters</REPORTNAME>";
+                                    strMasterXml = strMasterXml + "<STATICVARIABLES>";
+                                    strMasterXml = strMasterXml + "<SVEXPORTFORMAT>$$SYSNAME:XML</SVEXPORTFORMAT>";
+                                    strMasterXml = strMasterXml + "</STATICVARIABLES>";
+                                    strMasterXml = strMasterXml + "</REQUESTDESC>";
+                                    strMasterXml = strMasterXml + "<REQUESTDATA>";
+                                    strMasterXml = strMasterXml + "<TALLYMESSAGE>";
                                     // The missing party is created under Sundry Debtors with
                                     // bill-wise tracking on. It uses the invoice's PAN, GSTIN and
                                     // shipping state.
-                                    engine1 = engine1 + "<LEDGER>";
-                                    engine1 = engine1 + "<NAME.LIST>";
-                                    engine1 = engine1 + "<NAME>" + clsMainClass.Funapos(clsMainClass.Funquot(clsMainClass.Funamp(dr["PartyName"].ToString().Trim()))) + "</NAME>";
-                                    engine1 = engine1 + "</NAME.LIST>";
-                                    engine1 = engine1 + "<INCOMETAXNUMBER>" + dr["PANNo"].ToString().Trim() + "</INCOMETAXNUMBER>";
-                                    engine1 = engine1 + "<COUNTRYNAME>India</COUNTRYNAME>";
-                                    engine1 = engine1 + "<GSTREGISTRATIONTYPE>Regular</GSTREGISTRATIONTYPE>";
-                                    engine1 = engine1 + "<PARENT>Sundry Debtors</PARENT>";
-                                    engine1 = engine1 + "<COUNTRYOFRESIDENCE>India</COUNTRYOFRESIDENCE>";
-                                    engine1 = engine1 + "<PARTYGSTIN>" + dr["GSTINNo"].ToString().Trim() + "</PARTYGSTIN>";
-                                    engine1 = engine1 + "<LEDSTATENAME>" + clsMainClass.Funapos(clsMainClass.Funquot(clsMainClass.Funamp(dr["ShipStateName"].ToString().Trim()))) + "</LEDSTATENAME>";
-                                    engine1 = engine1 + "<ISBILLWISEON>Yes</ISBILLWISEON>";
-                                    engine1 = engine1 + "<ISCOSTCENTRESON>No</ISCOSTCENTRESON>";
-                                    engine1 = engine1 + "</LEDGER>";
-                                    engine1 = engine1 + "</TALLYMESSAGE>";
-                                    engine1 = engine1 + "</REQUESTDATA>";
-                                    engine1 = engine1 + "</IMPORTDATA>";
-                                    engine1 = engine1 + "</BODY>";
-                                    engine1 = engine1 + "</ENVELOPE>";
+                                    strMasterXml = strMasterXml + "<LEDGER>";
+                                    strMasterXml = strMasterXml + "<NAME.LIST>";
+                                    strMasterXml = strMasterXml + "<NAME>" + clsMainClass.Funapos(clsMainClass.Funquot(clsMainClass.Funamp(dr["PartyName"].ToString().Trim()))) + "</NAME>";
+                                    strMasterXml = strMasterXml + "</NAME.LIST>";
+                                    strMasterXml = strMasterXml + "<INCOMETAXNUMBER>" + dr["PANNo"].ToString().Trim() + "</INCOMETAXNUMBER>";
+                                    strMasterXml = strMasterXml + "<COUNTRYNAME>India</COUNTRYNAME>";
+                                    strMasterXml = strMasterXml + "<GSTREGISTRATIONTYPE>Regular</GSTREGISTRATIONTYPE>";
+                                    strMasterXml = strMasterXml + "<PARENT>Sundry Debtors</PARENT>";
+                                    strMasterXml = strMasterXml + "<COUNTRYOFRESIDENCE>India</COUNTRYOFRESIDENCE>";
+                                    strMasterXml = strMasterXml + "<PARTYGSTIN>" + dr["GSTINNo"].ToString().Trim() + "</PARTYGSTIN>";
+                                    strMasterXml = strMasterXml + "<LEDSTATENAME>" + clsMainClass.Funapos(clsMainClass.Funquot(clsMainClass.Funamp(dr["ShipStateName"].ToString().Trim()))) + "</LEDSTATENAME>";
+                                    strMasterXml = strMasterXml + "<ISBILLWISEON>Yes</ISBILLWISEON>";
+                                    strMasterXml = strMasterXml + "<ISCOSTCENTRESON>No</ISCOSTCENTRESON>";
+                                    strMasterXml = strMasterXml + "</LEDGER>";
+                                    strMasterXml = strMasterXml + "</TALLYMESSAGE>";
+                                    strMasterXml = strMasterXml + "</REQUESTDATA>";
+                                    strMasterXml = strMasterXml + "</IMPORTDATA>";
+                                    strMasterXml = strMasterXml + "</BODY>";
+                                    strMasterXml = strMasterXml + "</ENVELOPE>";
 
 
                                     request = (HttpWebRequest)WebRequest.Create("http://LocalHost:" + txtPortNo.Text);
@@ -855,7 +855,7 @@ namespace EasyInvoice
                                     request.ContentType = "application/xml";
                                     request.Accept = "application/xml";
 
-                                    Byte[] arrData1 = System.Text.Encoding.UTF8.GetBytes(engine1);
+                                    Byte[] arrData1 = System.Text.Encoding.UTF8.GetBytes(strMasterXml);
                                     request.ContentLength = arrData1.Length;
 
                                     using (Stream requestStream = request.GetRequestStream())
@@ -878,7 +878,7 @@ namespace EasyInvoice
                                 }
                                 else if (LineErrors.Trim().Substring(11, LineErrors.Trim().Length - 23).Contains("Stock Item '") && LineErrors.Trim().Substring(11, LineErrors.Trim().Length - 23).Contains("' does not exist!"))
                                 {
-                                    string engine1;
+                                    string strMasterXml;
                                     string codeno = "";
                                     // StockName cuts away the fixed text around the item name. 23
                                     // is the 11 characters of "<LINEERROR>" plus the 12 of "Stock
@@ -903,85 +903,85 @@ namespace EasyInvoice
                                         }
                                     }
 
-                                    OdbcCommand com12 = clsMainClass.Gcon.CreateCommand();
-                                    com12.CommandText = "SELECT * FROM ItemMaster where ItemCode=? and " + clsFieldValidation.GSqlCompanyAndYear;
-                                    com12.Parameters.AddWithValue("ItemCode", codeno);
-                                    OdbcDataReader dr12 = com12.ExecuteReader();
+                                    OdbcCommand cmdItemMaster = clsMainClass.Gcon.CreateCommand();
+                                    cmdItemMaster.CommandText = "SELECT * FROM ItemMaster where ItemCode=? and " + clsFieldValidation.GSqlCompanyAndYear;
+                                    cmdItemMaster.Parameters.AddWithValue("ItemCode", codeno);
+                                    OdbcDataReader drItemMaster = cmdItemMaster.ExecuteReader();
 
-                                    // engine1 stays empty when ItemMaster has no row for codeno.
+                                    // strMasterXml stays empty when ItemMaster has no row for codeno.
                                     // With several rows, each pass overwrites it, so only the last
                                     // row's envelope is sent.
-                                    engine1 = "";
-                                    while (dr12.Read())
+                                    strMasterXml = "";
+                                    while (drItemMaster.Read())
                                     {
-                                        engine1 = "<ENVELOPE>";
-                                        engine1 = engine1 + "<HEADER>";
-                                        engine1 = engine1 + "<TALLYREQUEST>Import Data</TALLYREQUEST>";
-                                        engine1 = engine1 + "</HEADER>";
-                                        engine1 = engine1 + "<BODY>";
-                                        engine1 = engine1 + "<IMPORTDATA>";
-                                        engine1 = engine1 + "<REQUESTDESC>";
-                                        engine1 = engine1 + "<REPORTNAME>All Masters</REPORTNAME>";
-                                        engine1 = engine1 + "<STATICVARIABLES>";
-                                        engine1 = engine1 + "<SVEXPORTFORMAT>$$SYSNAME:XML</SVEXPORTFORMAT>";
-                                        engine1 = engine1 + "</STATICVARIABLES>";
-                                        engine1 = engine1 + "</REQUESTDESC>";
-                                        engine1 = engine1 + "<REQUESTDATA>";
-                                        engine1 = engine1 + "<TALLYMESSAGE>";
+                                        strMasterXml = "<ENVELOPE>";
+                                        strMasterXml = strMasterXml + "<HEADER>";
+                                        strMasterXml = strMasterXml + "<TALLYREQUEST>Import Data</TALLYREQUEST>";
+                                        strMasterXml = strMasterXml + "</HEADER>";
+                                        strMasterXml = strMasterXml + "<BODY>";
+                                        strMasterXml = strMasterXml + "<IMPORTDATA>";
+                                        strMasterXml = strMasterXml + "<REQUESTDESC>";
+                                        strMasterXml = strMasterXml + "<REPORTNAME>All Masters</REPORTNAME>";
+                                        strMasterXml = strMasterXml + "<STATICVARIABLES>";
+                                        strMasterXml = strMasterXml + "<SVEXPORTFORMAT>$$SYSNAME:XML</SVEXPORTFORMAT>";
+                                        strMasterXml = strMasterXml + "</STATICVARIABLES>";
+                                        strMasterXml = strMasterXml + "</REQUESTDESC>";
+                                        strMasterXml = strMasterXml + "<REQUESTDATA>";
+                                        strMasterXml = strMasterXml + "<TALLYMESSAGE>";
                                         // The stock item is built from the ItemMaster row: base
                                         // unit, HSN code and the CGST, SGST and IGST rates as
                                         // stored. The cess head carries no rate.
-                                        engine1 = engine1 + "<STOCKITEM>";
-                                        engine1 = engine1 + "<NAME.LIST>";
-                                        engine1 = engine1 + "<NAME>" + clsMainClass.Funapos(clsMainClass.Funquot(clsMainClass.Funamp(dr12["ItemName"].ToString().Trim()))) + "</NAME>";
-                                        engine1 = engine1 + "</NAME.LIST>";
-                                        engine1 = engine1 + "<GSTAPPLICABLE>&#4; Applicable</GSTAPPLICABLE>";
-                                        engine1 = engine1 + "<GSTTYPEOFSUPPLY>" + dr12["ItemType"].ToString().Trim() + "</GSTTYPEOFSUPPLY>";
-                                        engine1 = engine1 + "<EXCISEAPPLICABILITY>&#4; Applicable</EXCISEAPPLICABILITY>";
-                                        engine1 = engine1 + "<VATAPPLICABLE>&#4; Applicable</VATAPPLICABLE>";
-                                        engine1 = engine1 + "<COSTINGMETHOD>Avg. Cost</COSTINGMETHOD>";
-                                        engine1 = engine1 + "<VALUATIONMETHOD>Avg. Price</VALUATIONMETHOD>";
-                                        engine1 = engine1 + "<BASEUNITS>" + clsMainClass.Funapos(clsMainClass.Funquot(clsMainClass.Funamp(dr12["UnitName"].ToString().Trim()))) + "</BASEUNITS>";
-                                        engine1 = engine1 + "<ASORIGINAL>Yes</ASORIGINAL>";
-                                        engine1 = engine1 + "<GSTDETAILS.LIST>";
-                                        engine1 = engine1 + "<APPLICABLEFROM>20170701</APPLICABLEFROM>";
-                                        engine1 = engine1 + "<CALCULATIONTYPE>On Value</CALCULATIONTYPE>";
-                                        engine1 = engine1 + "<HSNCODE>" + dr12["HSNCode"].ToString().Trim() + "</HSNCODE>";
-                                        engine1 = engine1 + "<HSNMASTERNAME/>";
-                                        engine1 = engine1 + "<HSN>" + clsMainClass.Funapos(clsMainClass.Funquot(clsMainClass.Funamp(dr12["ItemName"].ToString().Trim()))) + "</HSN>";
-                                        engine1 = engine1 + "<TAXABILITY>Taxable</TAXABILITY>";
-                                        engine1 = engine1 + "<ISREVERSECHARGEAPPLICABLE>No</ISREVERSECHARGEAPPLICABLE>";
-                                        engine1 = engine1 + "<ISNONGSTGOODS>No</ISNONGSTGOODS>";
-                                        engine1 = engine1 + "<GSTINELIGIBLEITC>No</GSTINELIGIBLEITC>";
-                                        engine1 = engine1 + "<STATEWISEDETAILS.LIST>";
-                                        engine1 = engine1 + "<STATENAME>&#4; Any</STATENAME>";
-                                        engine1 = engine1 + "<RATEDETAILS.LIST>";
-                                        engine1 = engine1 + "<GSTRATEDUTYHEAD>Central Tax</GSTRATEDUTYHEAD>";
-                                        engine1 = engine1 + "<GSTRATEVALUATIONTYPE>Based on Value</GSTRATEVALUATIONTYPE>";
-                                        engine1 = engine1 + "<GSTRATE>" + dr12["CGST"].ToString().Trim() + "</GSTRATE>";
-                                        engine1 = engine1 + "</RATEDETAILS.LIST>";
-                                        engine1 = engine1 + "<RATEDETAILS.LIST>";
-                                        engine1 = engine1 + "<GSTRATEDUTYHEAD>State Tax</GSTRATEDUTYHEAD>";
-                                        engine1 = engine1 + "<GSTRATEVALUATIONTYPE>Based on Value</GSTRATEVALUATIONTYPE>";
-                                        engine1 = engine1 + "<GSTRATE>" + dr12["SGST"].ToString().Trim() + "</GSTRATE>";
-                                        engine1 = engine1 + "</RATEDETAILS.LIST>";
-                                        engine1 = engine1 + "<RATEDETAILS.LIST>";
-                                        engine1 = engine1 + "<GSTRATEDUTYHEAD>Integrated Tax</GSTRATEDUTYHEAD>";
-                                        engine1 = engine1 + "<GSTRATEVALUATIONTYPE>Based on Value</GSTRATEVALUATIONTYPE>";
-                                        engine1 = engine1 + "<GSTRATE>" + dr12["IGST"].ToString().Trim() + "</GSTRATE>";
-                                        engine1 = engine1 + "</RATEDETAILS.LIST>";
-                                        engine1 = engine1 + "<RATEDETAILS.LIST>";
-                                        engine1 = engine1 + "<GSTRATEDUTYHEAD>Cess</GSTRATEDUTYHEAD>";
-                                        engine1 = engine1 + "<GSTRATEVALUATIONTYPE>Based on Value</GSTRATEVALUATIONTYPE>";
-                                        engine1 = engine1 + "</RATEDETAILS.LIST>";
-                                        engine1 = engine1 + "</STATEWISEDETAILS.LIST>";
-                                        engine1 = engine1 + "</GSTDETAILS.LIST>";
-                                        engine1 = engine1 + "</STOCKITEM>";
-                                        engine1 = engine1 + "</TALLYMESSAGE>";
-                                        engine1 = engine1 + "</REQUESTDATA>";
-                                        engine1 = engine1 + "</IMPORTDATA>";
-                                        engine1 = engine1 + "</BODY>";
-                                        engine1 = engine1 + "</ENVELOPE>";
+                                        strMasterXml = strMasterXml + "<STOCKITEM>";
+                                        strMasterXml = strMasterXml + "<NAME.LIST>";
+                                        strMasterXml = strMasterXml + "<NAME>" + clsMainClass.Funapos(clsMainClass.Funquot(clsMainClass.Funamp(drItemMaster["ItemName"].ToString().Trim()))) + "</NAME>";
+                                        strMasterXml = strMasterXml + "</NAME.LIST>";
+                                        strMasterXml = strMasterXml + "<GSTAPPLICABLE>&#4; Applicable</GSTAPPLICABLE>";
+                                        strMasterXml = strMasterXml + "<GSTTYPEOFSUPPLY>" + drItemMaster["ItemType"].ToString().Trim() + "</GSTTYPEOFSUPPLY>";
+                                        strMasterXml = strMasterXml + "<EXCISEAPPLICABILITY>&#4; Applicable</EXCISEAPPLICABILITY>";
+                                        strMasterXml = strMasterXml + "<VATAPPLICABLE>&#4; Applicable</VATAPPLICABLE>";
+                                        strMasterXml = strMasterXml + "<COSTINGMETHOD>Avg. Cost</COSTINGMETHOD>";
+                                        strMasterXml = strMasterXml + "<VALUATIONMETHOD>Avg. Price</VALUATIONMETHOD>";
+                                        strMasterXml = strMasterXml + "<BASEUNITS>" + clsMainClass.Funapos(clsMainClass.Funquot(clsMainClass.Funamp(drItemMaster["UnitName"].ToString().Trim()))) + "</BASEUNITS>";
+                                        strMasterXml = strMasterXml + "<ASORIGINAL>Yes</ASORIGINAL>";
+                                        strMasterXml = strMasterXml + "<GSTDETAILS.LIST>";
+                                        strMasterXml = strMasterXml + "<APPLICABLEFROM>20170701</APPLICABLEFROM>";
+                                        strMasterXml = strMasterXml + "<CALCULATIONTYPE>On Value</CALCULATIONTYPE>";
+                                        strMasterXml = strMasterXml + "<HSNCODE>" + drItemMaster["HSNCode"].ToString().Trim() + "</HSNCODE>";
+                                        strMasterXml = strMasterXml + "<HSNMASTERNAME/>";
+                                        strMasterXml = strMasterXml + "<HSN>" + clsMainClass.Funapos(clsMainClass.Funquot(clsMainClass.Funamp(drItemMaster["ItemName"].ToString().Trim()))) + "</HSN>";
+                                        strMasterXml = strMasterXml + "<TAXABILITY>Taxable</TAXABILITY>";
+                                        strMasterXml = strMasterXml + "<ISREVERSECHARGEAPPLICABLE>No</ISREVERSECHARGEAPPLICABLE>";
+                                        strMasterXml = strMasterXml + "<ISNONGSTGOODS>No</ISNONGSTGOODS>";
+                                        strMasterXml = strMasterXml + "<GSTINELIGIBLEITC>No</GSTINELIGIBLEITC>";
+                                        strMasterXml = strMasterXml + "<STATEWISEDETAILS.LIST>";
+                                        strMasterXml = strMasterXml + "<STATENAME>&#4; Any</STATENAME>";
+                                        strMasterXml = strMasterXml + "<RATEDETAILS.LIST>";
+                                        strMasterXml = strMasterXml + "<GSTRATEDUTYHEAD>Central Tax</GSTRATEDUTYHEAD>";
+                                        strMasterXml = strMasterXml + "<GSTRATEVALUATIONTYPE>Based on Value</GSTRATEVALUATIONTYPE>";
+                                        strMasterXml = strMasterXml + "<GSTRATE>" + drItemMaster["CGST"].ToString().Trim() + "</GSTRATE>";
+                                        strMasterXml = strMasterXml + "</RATEDETAILS.LIST>";
+                                        strMasterXml = strMasterXml + "<RATEDETAILS.LIST>";
+                                        strMasterXml = strMasterXml + "<GSTRATEDUTYHEAD>State Tax</GSTRATEDUTYHEAD>";
+                                        strMasterXml = strMasterXml + "<GSTRATEVALUATIONTYPE>Based on Value</GSTRATEVALUATIONTYPE>";
+                                        strMasterXml = strMasterXml + "<GSTRATE>" + drItemMaster["SGST"].ToString().Trim() + "</GSTRATE>";
+                                        strMasterXml = strMasterXml + "</RATEDETAILS.LIST>";
+                                        strMasterXml = strMasterXml + "<RATEDETAILS.LIST>";
+                                        strMasterXml = strMasterXml + "<GSTRATEDUTYHEAD>Integrated Tax</GSTRATEDUTYHEAD>";
+                                        strMasterXml = strMasterXml + "<GSTRATEVALUATIONTYPE>Based on Value</GSTRATEVALUATIONTYPE>";
+                                        strMasterXml = strMasterXml + "<GSTRATE>" + drItemMaster["IGST"].ToString().Trim() + "</GSTRATE>";
+                                        strMasterXml = strMasterXml + "</RATEDETAILS.LIST>";
+                                        strMasterXml = strMasterXml + "<RATEDETAILS.LIST>";
+                                        strMasterXml = strMasterXml + "<GSTRATEDUTYHEAD>Cess</GSTRATEDUTYHEAD>";
+                                        strMasterXml = strMasterXml + "<GSTRATEVALUATIONTYPE>Based on Value</GSTRATEVALUATIONTYPE>";
+                                        strMasterXml = strMasterXml + "</RATEDETAILS.LIST>";
+                                        strMasterXml = strMasterXml + "</STATEWISEDETAILS.LIST>";
+                                        strMasterXml = strMasterXml + "</GSTDETAILS.LIST>";
+                                        strMasterXml = strMasterXml + "</STOCKITEM>";
+                                        strMasterXml = strMasterXml + "</TALLYMESSAGE>";
+                                        strMasterXml = strMasterXml + "</REQUESTDATA>";
+                                        strMasterXml = strMasterXml + "</IMPORTDATA>";
+                                        strMasterXml = strMasterXml + "</BODY>";
+                                        strMasterXml = strMasterXml + "</ENVELOPE>";
                                     }
 
 
@@ -990,7 +990,7 @@ namespace EasyInvoice
                                     request.ContentType = "application/xml";
                                     request.Accept = "application/xml";
 
-                                    Byte[] arrData1 = System.Text.Encoding.UTF8.GetBytes(engine1);
+                                    Byte[] arrData1 = System.Text.Encoding.UTF8.GetBytes(strMasterXml);
                                     request.ContentLength = arrData1.Length;
 
                                     using (Stream requestStream = request.GetRequestStream())
@@ -1010,15 +1010,15 @@ namespace EasyInvoice
                                     {
                                         if (res[i].Contains("<LINEERROR>"))
                                         {
-                                            iTemp1 = i;
+                                            iLineErrorLine = i;
                                         }
                                         if (res[i].Contains("<ERRORS>"))
                                         {
-                                            iTemp = i;
+                                            iErrorsLine = i;
                                         }
                                     }
 
-                                    NoOfErrors = Convert.ToInt16(res[iTemp].Trim().Substring(8, res[iTemp].Trim().Length - 17));
+                                    NoOfErrors = Convert.ToInt16(res[iErrorsLine].Trim().Substring(8, res[iErrorsLine].Trim().Length - 17));
 
                                     // A stock item created without errors sends the invoice round
                                     // the loop again. The next reply may then report another
@@ -1033,7 +1033,7 @@ namespace EasyInvoice
                                     // When creating the stock item fails, the message logged comes
                                     // from the master import reply, not from the voucher, and the
                                     // invoice is not tried again.
-                                    LineErrors = clsMainClass.ReplaceFunapos(res[iTemp1]);
+                                    LineErrors = clsMainClass.ReplaceFunapos(res[iLineErrorLine]);
 
                                     if (HaveLineErrors == false)
                                     {
