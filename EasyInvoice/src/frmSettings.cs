@@ -2993,13 +2993,13 @@ namespace EasyInvoice
         }
 
         /// <summary>
-        /// KeyValue 13 is Enter. Sending TAB moves focus along the TabIndex order set in
+        /// Sending TAB on Enter moves focus along the TabIndex order set in
         /// InitializeComponent. These two bank boxes are editable with autocomplete, unlike the
         /// drop-down lists around them.
         /// </summary>
         private void cboCardPurchaseBank_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
         {
-            if (e.KeyValue == 13)
+            if (e.KeyCode == Keys.Enter)
             {
                 SendKeys.Send("{TAB}");
             }
@@ -3007,7 +3007,7 @@ namespace EasyInvoice
 
         private void cboCardSalesBank_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
         {
-            if (e.KeyValue == 13)
+            if (e.KeyCode == Keys.Enter)
             {
                 SendKeys.Send("{TAB}");
             }
