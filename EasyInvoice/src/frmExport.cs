@@ -370,8 +370,8 @@ namespace EasyInvoice
                         // the outer catch then ends the whole run.
                         int NoOfErrors = Convert.ToInt16(res[iErrorsLine].Trim().Substring(8, res[iErrorsLine].Trim().Length - 17));
                         string LineErrors = clsMainClass.ReplaceFunapos(res[iLineErrorLine]);
-                        // iLineErrorLine stays 0 when no LINEERROR line is found. A positive count with no
-                        // line message therefore writes nothing to the log.
+                        // iLineErrorLine stays 0 when no LINEERROR line is found. A positive count
+                        // with no line message therefore writes nothing to the log.
                         if (NoOfErrors > 0 && iLineErrorLine > 0)
                         {
                             if (HaveLineErrors == false)
